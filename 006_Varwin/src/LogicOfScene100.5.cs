@@ -1,0 +1,69 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using Microsoft.CSharp.RuntimeBinder;
+using Varwin;
+using UnityEngine;
+using Varwin.Public;
+using Math = Varwin.Math;
+
+namespace Varwin
+{
+    public partial class LogicOfScene100 : SceneLogic
+    {
+        /// <summary>
+        /// Unity coroutine that never exits: it runs one steering pass per frame until the
+        /// coroutine is stopped or the scene ends.
+        /// </summary>
+        private IEnumerator ControlLoop()
+        {
+            var scope = BlocklyLogger.EnterScope("dEi#^!#wTAakiv6WVVzX");
+            scope.Log("NnMI1BtAZosxw:Fe6%5c");
+            while (true)
+            {
+                scope.Log("FI]f^1{$kYOGHW-){|J:");
+                // The condition is the negation of NotEmpty(controlMode.Value), so the joystick
+                // branch runs only while controlMode is empty; the else-if covers every non-empty
+                // value.
+                if (VCompare.NotEmpty(!VCompare.NotEmpty(controlMode.Value)))
+                {
+                    scope.Log("BTV)zR8O;x.aO8QoD]J$");
+                    ((dynamic)Collection.Get(6)).Speed_to_up = VMath.Sum(VMath.Multiply(((dynamic)Collection.Get(129)).DeviationY, 10), 10);
+                    scope.Log("3?_-7Z6kvnu=X:5uo6KR");
+                    ((dynamic)Collection.Get(6)).Speed_fly = VMath.Multiply(((dynamic)Collection.Get(130)).DeviationY, 2);
+                    scope.Log("c$6Y06^2^*gbyVLw(WAd");
+                    ((dynamic)Collection.Get(6)).Vert();
+                    scope.Log("ACwe?Hfrq0goeaTv!ztb");
+                    ((dynamic)Collection.Get(6)).Speed_fly_z = VMath.Multiply(((dynamic)Collection.Get(130)).DeviationX, 2);
+                    scope.Log("yI0FjEASWD7k0/[.+;#X");
+                    ((dynamic)Collection.Get(6)).Horiz();
+                    scope.Log("65uAHXGaG}R}EQ%dr2+m");
+                    ((dynamic)Collection.Get(6)).Rot_y = VMath.Multiply(((dynamic)Collection.Get(129)).DeviationX, 15);
+                    scope.Log("}jb!1Y[{tD6P3cK}3)yZ");
+                    ((dynamic)Collection.Get(6)).Rotatee();
+                }
+                else if (VCompare.NotEmpty(controlMode.Value))
+                {
+                    scope.Log("_!4%f$mvfMDWYexqG%l(");
+                    ((dynamic)Collection.Get(6)).Speed_to_up = VMath.Sum(VMath.Multiply(liftInput.Value, 8), 10);
+                    scope.Log("Q.0]xWch{z~h4V-#MLls");
+                    ((dynamic)Collection.Get(6)).Speed_fly = VMath.Multiply(horiz.Value, 5);
+                    scope.Log("jOlv.oO?Q$Tdq{u+ZSby");
+                    ((dynamic)Collection.Get(6)).Vert();
+                    scope.Log("LY$P(@QMy)S!LF+*4+Ao");
+                    ((dynamic)Collection.Get(6)).Speed_fly_z = nakl_vl.Value;
+                    scope.Log("-%aUjkIgm+Q1C289Z$bP");
+                    ((dynamic)Collection.Get(6)).Horiz();
+                    scope.Log("gVz(S0EZ]JYo_GH5rfO*");
+                    ((dynamic)Collection.Get(6)).Rot_y = VMath.Multiply(vert.Value, 15);
+                    scope.Log("Ga@q9su.xzR.acC`*BX[");
+                    ((dynamic)Collection.Get(6)).Rotatee();
+                }
+                // Yielding null resumes the loop on the next frame, so the update runs exactly
+                // once per frame.
+                yield return null;
+            }
+        }
+    }
+}
