@@ -14,10 +14,10 @@ namespace Varwin
             scope.Log("j+o[qiJ7QfL!DM`5ixr(");
             while (true)
             {
-                // Lift speed is offset before scaling, so up at 0 still gives (0+8)*9 = 72, and up
-                // at -1 gives 63.
+                // Lift speed is scaled before the offset, so up at 0 gives 9, the speed On_start
+                // holds, and up at -1 gives 1.
                 scope.Log("498l=T$mFc3Nz#lm{C%~");
-                ((dynamic)Collection.Get(258)).Speed_to_up = VMath.Multiply((VMath.Sum(up.Value, 8)), 9);
+                ((dynamic)Collection.Get(258)).Speed_to_up = VMath.Sum(VMath.Multiply(up.Value, 8), 9);
                 scope.Log("k9$OnK90#@M5jrXPSx}w");
                 ((dynamic)Collection.Get(258)).Speed_fly = VMath.Multiply((horiz.Value), 10);
                 // Speeds are assigned before Vert and Horiz run, so each move uses this frame's

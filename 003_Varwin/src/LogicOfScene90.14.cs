@@ -4,6 +4,19 @@ namespace Varwin
     {
         private sealed partial class bs : System.Collections.Generic.IEnumerator<object>, System.IDisposable, System.Collections.IEnumerator
         {
+            private int aaa;
+            private object aab;
+            public LogicOfScene90 aac;
+            private IBlocklyLogger aad;
+            [System.Diagnostics.DebuggerHidden]
+            public bs(int initialState)
+            {
+                aaa = initialState;
+            }
+            [System.Diagnostics.DebuggerHidden]
+            void System.IDisposable.Dispose()
+            {
+            }
             /// <summary>
             /// Coroutine step. Field aaa holds the resume state: 0 is first entry, 1 is each later
             /// frame, and 2 ends the sequence and drops the scope. Any other value stops it.
@@ -70,6 +83,27 @@ namespace Varwin
                 aab = null;
                 aaa = 1;
                 return true;
+            }
+            object System.Collections.Generic.IEnumerator<object>.Current
+            {
+                [System.Diagnostics.DebuggerHidden]
+                get
+                {
+                    return aab;
+                }
+            }
+            [System.Diagnostics.DebuggerHidden]
+            void System.Collections.IEnumerator.Reset()
+            {
+                throw new System.NotSupportedException();
+            }
+            object System.Collections.IEnumerator.Current
+            {
+                [System.Diagnostics.DebuggerHidden]
+                get
+                {
+                    return aab;
+                }
             }
         }
     }

@@ -127,7 +127,7 @@ namespace Varwin
                 logger.Log("wD`[*Q|9aK2#2}^KC$*N");
                 // Each step here is yielded in turn, so the two sounds play one after the other,
                 // not together.
-                yield return this.StartCoroutine(Collection.Get(338).StopCoroutine());
+                yield return this.StartCoroutine(Collection.Get(338).Stop());
 
                 //14 -> 15
                 logger.Log(";2g]U*~$}(NA0|!T{rs:");

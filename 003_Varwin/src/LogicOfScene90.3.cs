@@ -26,7 +26,7 @@ namespace Varwin
                 logger.Log("QLREQ{~5Oy%Od;4mJd@g");
                 // The handler waits for the success sound to finish before leaving its logging
                 // scope, so the scope stays open for the length of the clip.
-                yield return StartCoroutine(PlaySound(Collection.Get(342)));
+                yield return StartCoroutine(Collection.Get(342).PlaySound());
             }
 
 
@@ -53,7 +53,7 @@ namespace Varwin
                 logger.Log("fUoxUaAG^^r!Df{p7-4f");
                 count.Value = VMath.Sum(count.Value, 1);
                 logger.Log("}c$%(KK_w4J2;y##98n)");
-                yield return StartCoroutine(PlaySound(Collection.Get(342)));
+                yield return StartCoroutine(Collection.Get(342).PlaySound());
             }
 
 
@@ -213,28 +213,28 @@ namespace Varwin
             povorot_po_z.ValueChanged += OnValueChanged__povorot_po_z;
             // Coroutines are started in this order, but each one runs on its own, so none of them
             // can rely on another having finished first.
-            StartCoroutine(bv());
+            StartCoroutine(__Start__onStart());
             StartCoroutine(bw());
             StartCoroutine(bx());
             StartCoroutine(bz());
-            StartCoroutine(ca());
+            StartCoroutine(__Coroutine_0__Start__onStart());
             StartCoroutine(cb());
             StartCoroutine(cc());
-            StartCoroutine(cd());
-            StartCoroutine(ce());
-            StartCoroutine(cf());
-            StartCoroutine(cg());
+            StartCoroutine(EventListenerOfImgImgImgScene87ImageResourceсс63bcfa667b11433b83cf4bf9062a1cfb(null, null));
+            StartCoroutine(PObjectAstronautDrnmQSdrnmQ_PointerClickEventListener(null, null));
+            StartCoroutine(On_start());
+            StartCoroutine(Callback_Init());
             StartCoroutine(ch());
             StartCoroutine(ci());
             StartCoroutine(cj());
             StartCoroutine(ck());
-            StartCoroutine(cl());
-            StartCoroutine(cm());
-            StartCoroutine(cn());
-            StartCoroutine(co());
+            StartCoroutine(Initialize());
+            StartCoroutine(Method_0119c871de1f42fea435dac5ab8c2b61());
+            StartCoroutine(Main());
+            StartCoroutine(Start());
             StartCoroutine(cp());
-            StartCoroutine(cq());
-            StartCoroutine(cr());
+            StartCoroutine(UpdateVerticalOffset());
+            StartCoroutine(Update());
         }
 
         protected override void Events()
@@ -252,7 +252,7 @@ namespace Varwin
             LogicUtils.AddEventHandler(this, Collection.Get(246), "Zone_0_ObjectEntered", "Zone_0_ObjectEnteredHandler3");
             // This collision handler listens for object 258 touching any object in the collection,
             // separate from the zone entry handlers.
-            Varwin.Public.CollisionDispatcher.AddCollisionStartHandler(Collection.Get(258), Collection.All, CollisionHandler1);
+            Varwin.Public.CollisionDispatcher.AddCollisionStartHandler((Wrapper)Collection.Get(258), Collection.All, CollisionHandler1);
             logger.Log("[082^^HHKLp4l_!=e6bX");
             // Zones 248 and 250 both compare their target against object 258, so either zone can
             // accept the same object.

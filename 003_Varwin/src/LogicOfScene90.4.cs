@@ -64,5 +64,49 @@ namespace Varwin
             BlocklyLogger.ExitScope(logger);
             yield return null;
         }
+        private System.Collections.IEnumerator ch()
+        {
+            IBlocklyLogger logger = BlocklyLogger.EnterScope("%oiS|,.*boa{lM/@6Dk{");
+            logger.Log("J)nNW(SN]$;w:eWUZ_}X");
+            while (true)
+            {
+                logger.Log("bGb*yjcs;le`BHdZ.n$E");
+                if (VCompare.NotEmpty(VCompare.NotEmpty(UPP.Value) && VCompare.NotEmpty(VCompare.Less(up.Value, 1))))
+                {
+                    logger.Log("g@KjG-dd}d9]e(j*w_s3");
+                    up.Value = VMath.Sum(up.Value, 0.1f);
+                }
+                else if (VCompare.NotEmpty(VCompare.NotEmpty(!VCompare.NotEmpty(UPP.Value)) && VCompare.NotEmpty(VCompare.Greater(up.Value, 0))))
+                {
+                    logger.Log("Ar~AvGyap)%Px/MICJ5d");
+                    up.Value = VMath.Sum(up.Value, -0.1f);
+                }
+                yield return null;
+            }
+        }
+        private System.Collections.IEnumerator ci()
+        {
+            var stateMachine = new bl(0);
+            stateMachine.za = this;
+            return stateMachine;
+        }
+        private System.Collections.IEnumerator cj()
+        {
+            var stateMachine = new bm(0);
+            stateMachine.owner = this;
+            return stateMachine;
+        }
+        private System.Collections.IEnumerator ck()
+        {
+            var stateMachine = new bn(0);
+            stateMachine.owner = this;
+            return stateMachine;
+        }
+        private System.Collections.IEnumerator cp()
+        {
+            var stateMachine = new bs(0);
+            stateMachine.aac = this;
+            return stateMachine;
+        }
     }
 }

@@ -24,7 +24,7 @@ namespace Varwin
 	/// </summary>
 	public partial class LogicOfScene90 : SceneLogic
 	{
-		IEnumerator Update()
+		IEnumerator cb()
       {
          var Scope = BlocklyLogger.EnterScope("|h]Vb!zA#kzAghY/O9kQ");Scope.Log("R]YIi~K*m0$t*PZXmrX:");
          while (true)

@@ -17,6 +17,55 @@ namespace Varwin
     {
         private sealed partial class bl : IEnumerator<object>, IDisposable
         {
+            private int yy;
+            private object yz;
+            public LogicOfScene90 za;
+            private IBlocklyLogger zb;
+            [System.Diagnostics.DebuggerHidden]
+            public bl(int initialState)
+            {
+                yy = initialState;
+            }
+            [System.Diagnostics.DebuggerHidden]
+            void IDisposable.Dispose()
+            {
+            }
+            bool System.Collections.IEnumerator.MoveNext()
+            {
+                int state = yy;
+                LogicOfScene90 logic = za;
+                switch (state)
+                {
+                    default:
+                    return false;
+                    case 0:
+                    yy = -1;
+                    zb = Varwin.BlocklyLogger.EnterScope("pi(lwIh;[|!8./^s8^Rm");
+                    zb.Log("9IHDDbWjjQlh.wudFVG*");
+                    break;
+                    case 1:
+                    yy = -1;
+                    break;
+                    case 2:
+                    yy = -1;
+                    zb = null;
+                    return false;
+                }
+                zb.Log("eq`H1v@IR8/@/Er_;Lgd");
+                if (VCompare.NotEmpty(VCompare.NotEmpty(logic.DOWN.Value) && VCompare.NotEmpty(VCompare.Greater(logic.up.Value, -1)))) {
+                    zb.Log("V_+;ar?Z!ZNa6b|99~`-");
+                    logic.up.Value = VMath.Sum(logic.up.Value, -0.1f);
+                }
+                else {
+                    if (VCompare.NotEmpty(VCompare.NotEmpty(!VCompare.NotEmpty(logic.DOWN.Value)) && VCompare.NotEmpty(VCompare.Less(logic.up.Value, 0)))) {
+                        zb.Log("P,fH2j6-wRlf/Way/(-/");
+                        logic.up.Value = VMath.Sum(logic.up.Value, 0.1f);
+                    }
+                }
+                yz = null;
+                yy = 1;
+                return true;
+            }
             object IEnumerator<object>.Current
             {
                 [System.Diagnostics.DebuggerHidden]
@@ -141,6 +190,63 @@ namespace Varwin
             [System.Diagnostics.DebuggerHidden]
             void IDisposable.Dispose()
             {
+            }
+            bool System.Collections.IEnumerator.MoveNext()
+            {
+                int currentState = this.state;
+                LogicOfScene90 scene = this.owner;
+                switch (currentState)
+                {
+                    default:
+                    return false;
+                    case 0:
+                    this.state = -1;
+                    this.logger = Varwin.BlocklyLogger.EnterScope("!%h*.[dJDsozSkKy@x[l");
+                    this.logger.Log("OlwZPI^1TD5i}6YJ,x^m");
+                    break;
+                    case 1:
+                    this.state = -1;
+                    break;
+                    case 2:
+                    this.state = -1;
+                    this.logger = null;
+                    return false;
+                }
+                this.logger.Log("o]eWlq48:2^);)D|lz}q");
+                if (VCompare.NotEmpty(VCompare.NotEmpty(scene.BACK.Value) && VCompare.NotEmpty(VCompare.Greater(scene.horiz.Value, -1)))) {
+                    this.logger.Log("@rd{]z^?]csVyr!BmrqV");
+                    scene.horiz.Value = VMath.Sum(scene.horiz.Value, -0.1f);
+                }
+                else {
+                    if (VCompare.NotEmpty(VCompare.NotEmpty(!VCompare.NotEmpty(scene.BACK.Value)) && VCompare.NotEmpty(VCompare.Less(scene.horiz.Value, 0)))) {
+                        this.logger.Log("!1+|yv:Mf/HNJhr^Ml}T");
+                        scene.horiz.Value = VMath.Sum(scene.horiz.Value, 0.1f);
+                    }
+                }
+                this.current = null;
+                this.state = 1;
+                return true;
+            }
+            object IEnumerator<object>.Current
+            {
+                [System.Diagnostics.DebuggerHidden]
+                get
+                {
+                    return this.current;
+                }
+            }
+            [System.Diagnostics.DebuggerHidden]
+            void System.Collections.IEnumerator.Reset()
+            {
+                throw new NotSupportedException();
+            }
+            object System.Collections.IEnumerator.Current
+            {
+                [System.Diagnostics.DebuggerHidden]
+                get
+                {
+                    return this.current;
+                }
             }
         }
     }

@@ -1,13 +1,14 @@
 using System.Linq;
 using UnityEngine;
 using System.Runtime.CompilerServices;
-using Evvavo.Public;
+using Varwin;
+using Varwin.Public;
 
 namespace Evvavo.Types.RoundButton_6f0c8684557440969670d08df8e5a12a
 {
     public class RoundButtonWrapper : Wrapper
     {
-        public readonly EvvavoObjectDescriptor EvvavoObjectDescriptor;
+        public readonly VarwinObjectDescriptor EvvavoObjectDescriptor;
         public readonly SwitchButtonLibrary.SwitchButtonAnimation Animation;
         public readonly RoundButton Button;
         public readonly SwitchButtonLibrary.SwitchButton Switch;
@@ -15,7 +16,7 @@ namespace Evvavo.Types.RoundButton_6f0c8684557440969670d08df8e5a12a
         public readonly InteractableObjectBehaviour Interactable;
         public RoundButtonWrapper(GameObject gameObject) : base(gameObject)
         {
-            EvvavoObjectDescriptor = gameObject.GetComponent<EvvavoObjectDescriptor>();
+            EvvavoObjectDescriptor = gameObject.GetComponent<VarwinObjectDescriptor>();
             // Each named component is looked up by its exact name; if none matches, the `?.`
             // leaves the field null instead of throwing. The name strings must stay in step with
             // the names registered on the descriptor.
@@ -23,7 +24,7 @@ namespace Evvavo.Types.RoundButton_6f0c8684557440969670d08df8e5a12a
             // Button is the first EvvavoObject found among the descendants, inactive ones
             // included. It is dereferenced straight away, so a prefab without one fails during
             // construction.
-            Button = (RoundButton)EvvavoObjectDescriptor.GetComponentInChildren<EvvavoObject>(true);
+            Button = (RoundButton)EvvavoObjectDescriptor.GetComponentInChildren<VarwinObject>(true);
             Switch = (SwitchButtonLibrary.SwitchButton)EvvavoObjectDescriptor.Components.FirstOrDefault(x => x.Name == "SwitchButton_0")?.Component;
             ColorChanger = (Effects.MaterialColorChanger)EvvavoObjectDescriptor.Components.FirstOrDefault(x => x.Name == "MaterialColorChanger_0")?.Component;
             Interactable = (InteractableObjectBehaviour)EvvavoObjectDescriptor.Components.FirstOrDefault(x => x.Name == "InteractableObjectBehaviour_0")?.Component;

@@ -21,6 +21,21 @@ namespace Varwin
         
         private sealed partial class bn : System.Collections.Generic.IEnumerator<object>, System.IDisposable, System.Collections.IEnumerator
         {
+            private int vw;
+            private object vx;
+            public LogicOfScene100 vy;
+            private IBlocklyLogger vz;
+
+            [System.Diagnostics.DebuggerHidden]
+            public bn(int state)
+            {
+                vw = state;
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            void System.IDisposable.Dispose()
+            {
+            }
             
             /// <summary>
             /// Each call runs one frame of the loop, and yielding null resumes it on the next
@@ -81,6 +96,30 @@ namespace Varwin
                 vx = null;
                 vw = 1;
                 return true;
+            }
+
+            object System.Collections.Generic.IEnumerator<object>.Current
+            {
+                [System.Diagnostics.DebuggerHidden]
+                get
+                {
+                    return vx;
+                }
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            void System.Collections.IEnumerator.Reset()
+            {
+                throw new System.NotSupportedException();
+            }
+
+            object System.Collections.IEnumerator.Current
+            {
+                [System.Diagnostics.DebuggerHidden]
+                get
+                {
+                    return vx;
+                }
             }
         }
     }

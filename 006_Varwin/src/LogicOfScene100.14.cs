@@ -64,7 +64,7 @@ namespace Varwin
         {
             IBlocklyLogger blocklyLogger = BlocklyLogger.EnterScope(BlocklyLogger.Key("Display message. 0"));
             blocklyLogger.Log(BlocklyLogger.Key("Do. 0"));
-            Events.Instance.OnUpdate += (sender, args) => StartCoroutine(OnUpdate());
+            StartCoroutine(OnUpdate());
 
             yield return null;
             

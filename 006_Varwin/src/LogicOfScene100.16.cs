@@ -10,7 +10,7 @@ namespace Varwin
     {
         /// <summary>
         /// Coroutine that runs forever, one step per frame: rises by 0.1 while NAKLVPR is set and
-        /// nakl_vl is above -1, falls by 0.1 while unset and below 0.
+        /// nakl_vl is below 1, falls by 0.1 while unset and above 0.
         /// </summary>
         IEnumerator<object> NTAMACP()
         {
@@ -19,12 +19,12 @@ namespace Varwin
             while (true)
             {
                 vwLogger.Log("LOOPSTEP");
-                if (VCompare.NotEmpty((VCompare.NotEmpty(NAKLVPR.Value) && VCompare.NotEmpty(VCompare.Greater(nakl_vl.Value, -1)))))
+                if (VCompare.NotEmpty((VCompare.NotEmpty(NAKLVPR.Value) && VCompare.NotEmpty(VCompare.Less(nakl_vl.Value, 1)))))
                 {
                     vwLogger.Log("UFLKNJB");
                     nakl_vl.Value = VMath.Sum(nakl_vl.Value, 0.1f);
                 }
-                else if (VCompare.NotEmpty((VCompare.NotEmpty(!VCompare.NotEmpty(NAKLVPR.Value)) && VCompare.NotEmpty(VCompare.Less(nakl_vl.Value, 0)))))
+                else if (VCompare.NotEmpty((VCompare.NotEmpty(!VCompare.NotEmpty(NAKLVPR.Value)) && VCompare.NotEmpty(VCompare.Greater(nakl_vl.Value, 0)))))
                 {
                     vwLogger.Log("WNXVSUK");
                     nakl_vl.Value = VMath.Sum(nakl_vl.Value, -0.1f);

@@ -141,9 +141,7 @@ namespace Varwin
 
         private IEnumerator bv()
         {
-            var stateMachine = new bc(0);
-            stateMachine.ui = this;
-            return stateMachine;
+            return Func5(null);
         }
 
         /// <summary>
@@ -164,51 +162,37 @@ namespace Varwin
 
         private IEnumerator bx()
         {
-            var stateMachine = new be(0);
-            stateMachine.uq = this;
-            return stateMachine;
+            return GameStartAsync();
         }
 
         private IEnumerator bz()
         {
-            var stateMachine = new bf(0);
-            stateMachine.uu = this;
-            return stateMachine;
+            return ControlLoop();
         }
 
         private IEnumerator ca()
         {
-            var stateMachine = new bg(0);
-            stateMachine.uy = this;
-            return stateMachine;
+            return LogFlightSpeedEveryFrame();
         }
 
         private IEnumerator cb()
         {
-            var stateMachine = new bh(0);
-            stateMachine.vc = this;
-            return stateMachine;
+            return OnEveryTick();
         }
 
         private IEnumerator cc()
         {
-            var stateMachine = new bi(0);
-            stateMachine.vg = this;
-            return stateMachine;
+            return LogicOfScene100_Start();
         }
 
         private IEnumerator cd()
         {
-            var stateMachine = new bj(0);
-            stateMachine.vk = this;
-            return stateMachine;
+            return Update();
         }
 
         private IEnumerator ce()
         {
-            var stateMachine = new bk(0);
-            stateMachine.vo = this;
-            return stateMachine;
+            return OnCustomEvent();
         }
 
         /// <summary>
@@ -226,9 +210,7 @@ namespace Varwin
 
         private IEnumerator cg()
         {
-            var stateMachine = new bm(0);
-            stateMachine.vu = this;
-            return stateMachine;
+            return Func4(null);
         }
 
         private IEnumerator ch()
@@ -240,37 +222,27 @@ namespace Varwin
 
         private IEnumerator ci()
         {
-            var stateMachine = new bo(0);
-            stateMachine.wc = this;
-            return stateMachine;
+            return Begin();
         }
 
         private IEnumerator cj()
         {
-            var stateMachine = new bp(0);
-            stateMachine.wg = this;
-            return stateMachine;
+            return Test(null);
         }
 
         private IEnumerator ck()
         {
-            var stateMachine = new bq(0);
-            stateMachine.wk = this;
-            return stateMachine;
+            return BeginPlay();
         }
 
         private IEnumerator cl()
         {
-            var stateMachine = new br(0);
-            stateMachine.wo = this;
-            return stateMachine;
+            return NTKLHLLEQSSGIWMBIXQH();
         }
 
         private IEnumerator cm()
         {
-            var stateMachine = new bs(0);
-            stateMachine.ws = this;
-            return stateMachine;
+            return NTAMACP();
         }
 
         private sealed partial class bb : IEnumerator<object>, IDisposable, IEnumerator
@@ -296,6 +268,80 @@ namespace Varwin
             [DebuggerHidden]
             void IDisposable.Dispose()
             {
+            }
+
+            /// <summary>
+            /// Button-mode counterpart of GameStartAsync: while tp is set, object 6 is held still
+            /// along an axis whenever neither control of that axis is held.
+            /// </summary>
+            bool IEnumerator.MoveNext()
+            {
+                int state = uc;
+                LogicOfScene100 logic = ue;
+                switch (state) {
+                    default:
+                    return false;
+                    case 0:
+                    uc = -1;
+                    uf = Varwin.BlocklyLogger.EnterScope("`36x7-bzGzAAtPlOXas=");
+                    uf.Log("_ca$o*n!Aoge~Z3!~ZoS");
+                    break;
+                    case 1:
+                    uc = -1;
+                    break;
+                    case 2:
+                    uc = -1;
+                    uf = null;
+                    return false;
+                }
+                uf.Log("tHs1v%t@!_]}%D^xl-z)");
+                if (VCompare.NotEmpty(logic.tp.Value)) {
+                    uf.Log("u.7r#S_Z^V397^)P;E$]");
+                    if (VCompare.NotEmpty(VCompare.NotEmpty(!VCompare.NotEmpty(logic.FORW.Value)) && VCompare.NotEmpty(!VCompare.NotEmpty(logic.back.Value)))) {
+                        uf.Log("^19Mu)`xHCV9sc58-Ctz");
+                        ((dynamic)logic.Collection.Get(6)).Stop_x = true;
+                    }
+                    else {
+                        uf.Log("Vo,+Ibf;5P%qt$LWC%zr");
+                        ((dynamic)logic.Collection.Get(6)).Stop_x = false;
+                    }
+                    uf.Log("`BHeT_[;_WpT=x|kF}|7");
+                    if (VCompare.NotEmpty(VCompare.NotEmpty(!VCompare.NotEmpty(logic.NAKLVL.Value)) && VCompare.NotEmpty(!VCompare.NotEmpty(logic.NAKLVPR.Value)))) {
+                        uf.Log("kYUwj|~T`7]jvY*!!`Gs");
+                        ((dynamic)logic.Collection.Get(6)).Stop_z = true;
+                    }
+                    else {
+                        uf.Log("sNo.FuyBL%{V*uEmUzsN");
+                        ((dynamic)logic.Collection.Get(6)).Stop_z = false;
+                    }
+                }
+                ud = null;
+                uc = 1;
+                return true;
+            }
+
+            object IEnumerator<object>.Current
+            {
+                [DebuggerHidden]
+                get
+                {
+                    return ud;
+                }
+            }
+
+            [DebuggerHidden]
+            void IEnumerator.Reset()
+            {
+                throw new NotSupportedException();
+            }
+
+            object IEnumerator.Current
+            {
+                [DebuggerHidden]
+                get
+                {
+                    return ud;
+                }
             }
         }
     }

@@ -65,9 +65,9 @@ namespace Varwin
                 // object.stop__y
                 bl1.Log("maKyK22n.k!;!UfeUyJ/");
                 Collection.Get(6).stop__y();
-                // object.Ver
+                // object.Vert
                 bl1.Log(",kdG)I)5KGp^+l@r2+CX");
-                Collection.Get(6).Ver();
+                Collection.Get(6).Vert();
                 // Stopping every frame cancels any motion started since the previous frame.
                 yield return null;
             }

@@ -23,10 +23,9 @@ namespace Varwin
             while (true)
             {
                 scope.Log("FI]f^1{$kYOGHW-){|J:");
-                // The condition is the negation of NotEmpty(controlMode.Value), so the joystick
-                // branch runs only while controlMode is empty; the else-if covers every non-empty
-                // value.
-                if (VCompare.NotEmpty(!VCompare.NotEmpty(controlMode.Value)))
+                // The condition is the negation of NotEmpty(tp.Value), so the joystick branch runs
+                // only while tp is empty; the else-if covers every non-empty value.
+                if (VCompare.NotEmpty(!VCompare.NotEmpty(tp.Value)))
                 {
                     scope.Log("BTV)zR8O;x.aO8QoD]J$");
                     ((dynamic)Collection.Get(6)).Speed_to_up = VMath.Sum(VMath.Multiply(((dynamic)Collection.Get(129)).DeviationY, 10), 10);
@@ -43,10 +42,10 @@ namespace Varwin
                     scope.Log("}jb!1Y[{tD6P3cK}3)yZ");
                     ((dynamic)Collection.Get(6)).Rotatee();
                 }
-                else if (VCompare.NotEmpty(controlMode.Value))
+                else if (VCompare.NotEmpty(tp.Value))
                 {
                     scope.Log("_!4%f$mvfMDWYexqG%l(");
-                    ((dynamic)Collection.Get(6)).Speed_to_up = VMath.Sum(VMath.Multiply(liftInput.Value, 8), 10);
+                    ((dynamic)Collection.Get(6)).Speed_to_up = VMath.Sum(VMath.Multiply(up.Value, 8), 10);
                     scope.Log("Q.0]xWch{z~h4V-#MLls");
                     ((dynamic)Collection.Get(6)).Speed_fly = VMath.Multiply(horiz.Value, 5);
                     scope.Log("jOlv.oO?Q$Tdq{u+ZSby");

@@ -17,7 +17,7 @@ namespace Varwin
         /// Runs as a coroutine with no exit: each pass yields once, so the value moves by at most
         /// one tenth per frame, and a full swing between zero and one takes about ten frames.
         /// </summary>
-        public override IEnumerator OnEveryTick()
+        private IEnumerator OnEveryTick()
         {
             var _ = BlocklyLogger.EnterScope("*3$_o5^GWqL(dpteSG11");
             _.Log("ulQyt~jl4p:G!hQ]9s*z");

@@ -29,7 +29,7 @@ namespace Varwin
                 while (true)
                 {
                     scope.Log("yr/q}gVZ+{9$)!}MYj$0");
-                    ((dynamic)Collection.Get(6).GetBehaviour<RotateBehaviour>()).RotateByDegreesOnAxis(povorot_po_x.Value, RotateBehaviour.Axis.XAxis);
+                    ((dynamic)Collection.Get(6).GetBehaviour<RotateBehaviour>()).RotateByDegreesOnAxis(povorot_po_x.Value, RotateBehaviour.Axis.X);
                     scope.Log("oPp70^q7X_i@{HBM;|;p");
                     if (VCompare.NotEmpty(VCompare.NotEmpty(VCompare.Greater(((dynamic)Collection.Get(6)).Speed_fly, 0)) && VCompare.NotEmpty(VCompare.Greater(povorot_po_x.Value, -21))))
                     {

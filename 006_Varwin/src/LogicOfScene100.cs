@@ -431,9 +431,9 @@ namespace Varwin
         }
 
         /// <summary>
-        /// Value-change handlers must be attached before the handler subscription coroutines start,
-        /// so any change made by an event handler reaches them. Each SubscribeHandlers coroutine
-        /// runs on its own, so the order they finish in is not guaranteed.
+        /// Value-change handlers must be attached before the coroutines start, so any change made
+        /// by a coroutine reaches them. Each coroutine runs on its own, so the order they finish in
+        /// is not guaranteed.
         /// </summary>
         protected override void Setup()
         {
@@ -453,25 +453,25 @@ namespace Varwin
             povorot_po_x.ValueChanged += OnValueChanged__povorot_po_x;
             povorot_po_z.ValueChanged += OnValueChanged__povorot_po_z;
             nakl_vl.ValueChanged += OnValueChanged__nakl_vl;
-            StartCoroutine(SubscribeHandlers1());
-            StartCoroutine(SubscribeHandlers2());
-            StartCoroutine(SubscribeHandlers3());
-            StartCoroutine(SubscribeHandlers4());
-            StartCoroutine(SubscribeHandlers5());
-            StartCoroutine(SubscribeHandlers6());
-            StartCoroutine(SubscribeHandlers7());
-            StartCoroutine(SubscribeHandlers8());
-            StartCoroutine(SubscribeHandlers9());
-            StartCoroutine(SubscribeHandlers10());
-            StartCoroutine(SubscribeHandlers11());
-            StartCoroutine(SubscribeHandlers12());
-            StartCoroutine(SubscribeHandlers13());
-            StartCoroutine(SubscribeHandlers14());
-            StartCoroutine(SubscribeHandlers15());
-            StartCoroutine(SubscribeHandlers16());
-            StartCoroutine(SubscribeHandlers17());
-            StartCoroutine(SubscribeHandlers18());
-            StartCoroutine(SubscribeHandlers19());
+            StartCoroutine(bt());
+            StartCoroutine(bu());
+            StartCoroutine(bv());
+            StartCoroutine(bw());
+            StartCoroutine(bx());
+            StartCoroutine(bz());
+            StartCoroutine(ca());
+            StartCoroutine(cb());
+            StartCoroutine(cc());
+            StartCoroutine(cd());
+            StartCoroutine(ce());
+            StartCoroutine(cf());
+            StartCoroutine(cg());
+            StartCoroutine(ch());
+            StartCoroutine(ci());
+            StartCoroutine(cj());
+            StartCoroutine(ck());
+            StartCoroutine(cl());
+            StartCoroutine(cm());
         }
    }
 }

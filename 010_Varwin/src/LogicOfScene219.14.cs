@@ -18,7 +18,7 @@ namespace Varwin
     /// through dynamic, so a wrong id or a missing method fails only at run time, not at compile
     /// time.
     /// </summary>
-    public class LogicOfScene219 : SceneLogic
+    public partial class LogicOfScene219 : SceneLogic
     {
         /// <summary>
         /// Coroutine handler: it runs both steps in the same frame and ends with yield break, so it

@@ -6,11 +6,11 @@ namespace Varwin
         {
             IBlocklyLogger logger = BlocklyLogger.EnterScope("Ai+Sl`kYwK%gAzM|?jAP");
             logger.Log("mhC$bS1;wu+4QY{ghpJV");
-            // The teleport happens before the scene load, so the move takes effect before Load is
-            // called.
-            this.TeleportToObject(Collection.Get(2), Collection.Get(186));
+            // The teleport happens before the panorama load, so the move takes effect before Load
+            // is called.
+            ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(186));
             logger.Log("QDDs9TgiNiTaehh7:`V_");
-            this.Load(Collection.Get(185));
+            ((dynamic)Collection.Get(185)).Load();
             BlocklyLogger.ExitScope(logger);
             // No yield happens before this point, so the whole handler runs in the first step of
             // the coroutine.
@@ -46,8 +46,36 @@ namespace Varwin
             logger.Log("5GNUtg-).=m~KUpTLUpx");
             // When the object is no longer touched, it scales to 0.2 on every axis over 0.15
             // seconds; ExitScope runs only after the scaling has finished.
-            yield return this.StartCoroutine(this.ScaleUpToForTime(sender.GetBehaviour<Varwin.Core.Behaviours.ConstructorLib.ScaleBehaviour>(), DynamicCast.ConvertToVector3(0.2, 0.2, 0.2), 0.15f));
+            yield return this.StartCoroutine(sender.GetBehaviour<Varwin.Core.Behaviours.ConstructorLib.ScaleBehaviour>().ScaleUpToForTime(DynamicCast.ConvertToVector3(0.2, 0.2, 0.2), 0.15f));
             BlocklyLogger.ExitScope(logger);
+        }
+        
+        protected override System.Collections.IEnumerator PrepareScene()
+        {
+            int runningCoroutinesCounter = 0;
+            System.Collections.IEnumerator prepareLogics()
+            {
+                IBlocklyLogger logger = BlocklyLogger.EnterScope("v]Yh`P){c)#;dS8J9uUe");
+                logger.Log("VZvf#V0*M|^-W$QkL-9A");
+                logger.Log("aG3g:aaKcuX?[vNQ)_d-");
+                this.v_1e_pan.Value = new System.Collections.Generic.List<object>(){Collection.Get(8), Collection.Get(10), Collection.Get(12), Collection.Get(27), Collection.Get(31), Collection.Get(33), Collection.Get(37), Collection.Get(39), Collection.Get(41), Collection.Get(43), Collection.Get(45), Collection.Get(47), Collection.Get(49), Collection.Get(51), Collection.Get(53), Collection.Get(185), Collection.Get(230), Collection.Get(234)};
+                logger.Log("=$C^FD#!phjo?^J,I~T4");
+                this.v_2e_pan.Value = new System.Collections.Generic.List<object>(){Collection.Get(161), Collection.Get(167), Collection.Get(179)};
+                logger.Log("4uTU[TC+B[(7p5%*z|9|");
+                this.v_3e_pan.Value = new System.Collections.Generic.List<object>(){};
+                logger.Log("lko9s((Y[i9_A$$^*.6{");
+                this.v_4e_pan.Value = new System.Collections.Generic.List<object>(){Collection.Get(167)};
+                BlocklyLogger.ExitScope(logger);
+                runningCoroutinesCounter--;
+                yield return null;
+            }
+            runningCoroutinesCounter++;
+            this.StartCoroutine(prepareLogics());
+            while (runningCoroutinesCounter > 0)
+            {
+                yield return null;
+            }
+            yield return true;
         }
         
         protected override void OnPlatformModeChangedToVr()

@@ -6,7 +6,7 @@ using Varwin.WWW;
 
 namespace Varwin
 {
-    public class LogicOfScene219 : SceneLogic
+    public partial class LogicOfScene219 : SceneLogic
     {
         private IEnumerator viklyuchit()
         {

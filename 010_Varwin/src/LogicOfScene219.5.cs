@@ -19,7 +19,7 @@ namespace Varwin
         {
             IBlocklyLogger logger = BlocklyLogger.EnterScope("L=hEe;c*Dx:4NW6^2mwL");
             logger.Log("v(eFcQN]z`J;S2S/9w-J");
-            yield return StartCoroutine(PlaySound(Collection.Get(646)));
+            yield return StartCoroutine(Collection.Get(646).PlaySound());
             logger.Log("5A?`zFSf!e]j~@S:u]FE");
             yield return StartCoroutine(viklyuchit());
             BlocklyLogger.ExitScope(logger);
@@ -27,7 +27,7 @@ namespace Varwin
 
         /// <summary>
         /// Turns off mozhno first, hides the other choice objects, pulses object 13, then walks
-        /// v_1e_pan loading each scene before returning through nazad.
+        /// v_1e_pan loading each panorama before returning through nazad.
         /// </summary>
         private System.Collections.IEnumerator OnObjectUsedHandler6(object hand, Wrapper sender)
         {
@@ -53,12 +53,11 @@ namespace Varwin
             logger.Log("XUK_q5$)B_xgM:w={cxH");
             Collection.Get(25).Activate();
             logger.Log("+Zo%`S`-PJ0[J?fi!Z~|");
-            // Each entry is passed to Scene.Load as it stands; an empty list skips straight to
-            // nazad.
+            // An empty list skips straight to nazad.
             foreach (dynamic item in v_1e_pan.Value)
             {
                 logger.Log("y*nOyp$2N|JHV^z5/j+G");
-                Scene.Load(item);
+                item.Load();
                 logger.Log("[zd-o*d@u!bAgr%M+qp_");
                 // Realtime wait, so the 0.1-second gap between loads does not depend on the time
                 // scale.
@@ -99,7 +98,7 @@ namespace Varwin
             foreach (dynamic item in v_2e_pan.Value)
             {
                 logger.Log("gq11OA^D;bY#SUi6+wB#");
-                Scene.Load(item);
+                item.Load();
                 logger.Log("c_*BhCG/7jO2V15EiqK#");
                 yield return new UnityEngine.WaitForSecondsRealtime(DynamicCast.ConvertToFloat((object)0.1f));
             }

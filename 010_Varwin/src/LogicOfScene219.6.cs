@@ -7,12 +7,6 @@ namespace Varwin
 {
     public partial class LogicOfScene219 : SceneLogic
     {
-        private SceneLogic.LogicVariable mozhno;
-
-        private SceneLogic.LogicVariable v_3e_pan;
-
-        private SceneLogic.LogicVariable v_4e_pan;
-
         /// <summary>
         /// Runs as a coroutine, so the deactivations take effect at once while the pulse, the panel
         /// reveal and the item loading spread over later frames.

@@ -96,9 +96,7 @@ namespace Varwin
         {
             IBlocklyLogger logger = BlocklyLogger.EnterScope("{4QoWQ+!0dam%P/+SR~K");
             logger.Log("#,($b=y5/*J8ojAPJMM:");
-            // Handlers 37 and 38 both activate object 117 and differ only in the teleport target,
-            // 91 here and 89 there. Changing 117 affects both.
-            Collection.Get(117).Activate();
+            Collection.Get(119).Activate();
             logger.Log("RMq*HnSUhIpGh,E*HYaC");
             ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(91));
             logger.Log("i`f,ql9$1X5L+g-x:8%!");
@@ -110,8 +108,6 @@ namespace Varwin
         {
             IBlocklyLogger logger = BlocklyLogger.EnterScope("yoQn`V@KT2AyHc,LpVpj");
             logger.Log("AG/nq+zA4^-Fi;Annx|o");
-            // Object 117 is also activated by handler 37, so using either object leaves the same
-            // item on.
             Collection.Get(117).Activate();
             logger.Log("K%)zwWll(55@6s#(fdyO");
             ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(89));

@@ -1,9 +1,9 @@
 using UnityEngine;
-using Evvavo;
+using Varwin;
 using System.Linq;
 using Interactions;
 using Effects;
-using Evvavo.Public;
+using Varwin.Public;
 
 namespace Evvavo.Types.Joystick_49c355711b954676a520a8ed0d16fea3
 {
@@ -13,7 +13,7 @@ namespace Evvavo.Types.Joystick_49c355711b954676a520a8ed0d16fea3
     /// </summary>
     public class JoystickWrapper : Wrapper
     {
-        public readonly EvvavoObjectDescriptor EvvavoObjectDescriptor;
+        public readonly VarwinObjectDescriptor EvvavoObjectDescriptor;
         public readonly Joystick JoystickObject;
         public readonly HighlightOverrider HighlightComponent;
         public readonly GrabableObject PrimaryGrabable;
@@ -24,11 +24,11 @@ namespace Evvavo.Types.Joystick_49c355711b954676a520a8ed0d16fea3
         {
             // The wrapped GameObject must carry a EvvavoObjectDescriptor; without it the next
             // line dereferences null and construction fails.
-            EvvavoObjectDescriptor = gameObject.GetComponent<EvvavoObjectDescriptor>();
+            EvvavoObjectDescriptor = gameObject.GetComponent<VarwinObjectDescriptor>();
             // Takes the first EvvavoObject under the descriptor, inactive children included, and
             // casts it to Joystick; an InvalidCastException follows if that first one is of
             // another type.
-            JoystickObject = (Joystick)EvvavoObjectDescriptor.GetComponentInChildren<EvvavoObject>(true);
+            JoystickObject = (Joystick)EvvavoObjectDescriptor.GetComponentInChildren<VarwinObject>(true);
             // Components are looked up by their indexed name; if no entry matches, FirstOrDefault
             // yields null and the ?. leaves the field null rather than throwing. The casts go
             // through object first.
