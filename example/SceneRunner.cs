@@ -97,9 +97,18 @@ namespace Example
                 case "object":
                     var wrapper = Kinds[words[2]]();
                     collection.Add(Id(words[1]), wrapper);
-                    if (words.Length > 4 && words[3] == "in")
+                    var at = Array.IndexOf(words, "at");
+                    if (at > 0)
                     {
-                        wrapper.GameObject.transform.parent = ((Wrapper)this[Id(words[4])]).GameObject.transform;
+                        wrapper.GameObject.transform.position = new Vector3(Number(words[at + 1]), Number(words[at + 2]), Number(words[at + 3]));
+                    }
+                    if (Array.IndexOf(words, "in") is var parent and > 0)
+                    {
+                        wrapper.GameObject.transform.parent = ((Wrapper)this[Id(words[parent + 1])]).GameObject.transform;
+                    }
+                    if (words.Contains("hidden"))
+                    {
+                        wrapper.Deactivate();
                     }
                     break;
                 case "use":

@@ -265,7 +265,18 @@ namespace UnityEngine
             while (!coroutine.done)
             {
                 var routine = coroutine.stack.Peek();
-                if (!routine.MoveNext())
+                bool more;
+                try
+                {
+                    more = routine.MoveNext();
+                }
+                catch (Exception exception)
+                {
+                    Debug.LogError(exception.GetBaseException().Message);
+                    coroutine.done = true;
+                    return;
+                }
+                if (!more)
                 {
                     coroutine.stack.Pop();
                     if (coroutine.stack.Count == 0)
