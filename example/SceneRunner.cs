@@ -67,6 +67,10 @@ namespace Example
 
         public IReadOnlyList<NetworkBubbles> Peers => peers;
 
+        /// <summary>The running logic's variable of that name.</summary>
+        public SceneLogic.LogicVariable Variable(string name) =>
+            (SceneLogic.LogicVariable)logicType.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(Logic);
+
         public void RunFile(string path) => Execute(File.ReadAllLines(path));
 
         public void Execute(params string[] lines)
@@ -197,7 +201,7 @@ namespace Example
                 case "variables":
                     var variables = logicType.GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
                         .Where(field => field.FieldType == typeof(SceneLogic.LogicVariable) && (rest.Length == 0 || rest.Contains(field.Name)))
-                        .Select(field => field.Name + "=" + Show(((SceneLogic.LogicVariable)field.GetValue(Logic)).Value));
+                        .Select(field => field.Name + "=" + Show(Variable(field.Name).Value));
                     output.WriteLine("variables: " + string.Join(" ", variables));
                     break;
                 case "peer":

@@ -1,7 +1,6 @@
 // Scene 100, the flight trainer: joystick and button control of the craft, its engine buttons, the
 // exit button, and the axis and tilt loops that Setup starts, run through the example's host.
 using System.IO;
-using System.Reflection;
 using Example;
 using Varwin;
 using Xunit;
@@ -18,9 +17,6 @@ namespace Tests
             run.Execute(lines);
             return run;
         }
-
-        private static SceneLogic.LogicVariable Variable(SceneRunner run, string name) =>
-            (SceneLogic.LogicVariable)typeof(LogicOfScene100).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(run.Logic);
 
         [Fact]
         public void CraftFollowsTheJoysticksUntil37IsUsedThenTheButtons()
@@ -103,14 +99,14 @@ namespace Tests
         public void AxisRisesATenthAFrameToItsBoundWhileHeldAndDecaysToZeroWhenNot(int control, string axis, float bound)
         {
             var run = Start("use " + control, "frames 5");
-            Assert.Equal(bound / 2, (float)Variable(run, axis).Value, 4);
+            Assert.Equal(bound / 2, (float)run.Variable(axis).Value, 4);
             run.Execute("frames 15");
-            Assert.Equal(bound, (float)Variable(run, axis).Value, 4);
+            Assert.Equal(bound, (float)run.Variable(axis).Value, 4);
 
             run.Execute("unuse " + control);
-            Variable(run, axis).Value = bound / 2;
+            run.Variable(axis).Value = bound / 2;
             run.Execute("frames 5");
-            Assert.Equal(0f, (float)Variable(run, axis).Value, 4);
+            Assert.Equal(0f, (float)run.Variable(axis).Value, 4);
         }
 
         [Theory]
@@ -121,11 +117,11 @@ namespace Tests
         public void TiltLoopsLeanHalfADegreeAFrameToTwentyOneAndBackWhenTheFlightStops(int x, int z, string tilt, float sign)
         {
             var run = Start($"tilt 130 {x} {z}", "frames 10");
-            Assert.Equal(5 * sign, (float)Variable(run, tilt).Value, 4);
+            Assert.Equal(5 * sign, (float)run.Variable(tilt).Value, 4);
             run.Execute("frames 50");
-            Assert.Equal(21 * sign, (float)Variable(run, tilt).Value, 4);
+            Assert.Equal(21 * sign, (float)run.Variable(tilt).Value, 4);
             run.Execute("tilt 130 0 0", "frames 43");
-            Assert.Equal(0f, (float)Variable(run, tilt).Value, 4);
+            Assert.Equal(0f, (float)run.Variable(tilt).Value, 4);
         }
     }
 }

@@ -1,6 +1,5 @@
 // Scene 88, the placing exercise, run through the example's host.
 using System.IO;
-using System.Reflection;
 using Example;
 using Varwin;
 using Xunit;
@@ -18,8 +17,7 @@ namespace Tests
             return run;
         }
 
-        private static int Points(SceneRunner run) =>
-            (int)((SceneLogic.LogicVariable)run.Logic.GetType().GetField("VAPI", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(run.Logic)).Value;
+        private static int Points(SceneRunner run) => (int)run.Variable("VAPI").Value;
 
         [Fact]
         public void RightItemInItsZoneSwapsForThePlacedOneAndScoresAPoint()

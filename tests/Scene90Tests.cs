@@ -3,7 +3,6 @@
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using Example;
 using UnityEngine;
 using Varwin;
@@ -22,9 +21,6 @@ namespace Tests
             run.Execute(actions);
             return run;
         }
-
-        private static SceneLogic.LogicVariable Variable(SceneRunner run, string name) =>
-            (SceneLogic.LogicVariable)run.Logic.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(run.Logic);
 
         [Fact]
         public void MarkersShowTheCoinAndTouching252AfterTheStartLoadsTheHub()
@@ -55,12 +51,12 @@ namespace Tests
             string button, string flag, string axis, float bound, string craftProperty, float atBound, float idle)
         {
             var run = Start("use " + button, "frames 15");
-            float Axis() => (float)Variable(run, axis).Value;
+            float Axis() => (float)run.Variable(axis).Value;
             float Craft() => (float)((object)run[258]).GetType().GetProperty(craftProperty).GetValue(run[258]);
             Assert.Equal(bound, Axis(), 3);
             Assert.Equal(atBound, Craft(), 3);
 
-            Variable(run, flag).Value = false;
+            run.Variable(flag).Value = false;
             run.Execute("frames 5");
             Assert.Equal(bound / 2, Axis(), 3);
             run.Execute("frames 5");
