@@ -27,7 +27,6 @@ namespace UnityEngine
         }
 
         public Transform transform { get; }
-        public GameObject gameObject => this;
         public bool activeSelf => active;
         public bool activeInHierarchy => active && (transform.parent == null || transform.parent.gameObject.activeInHierarchy);
 
@@ -86,8 +85,6 @@ namespace UnityEngine
             }
         }
 
-        public int childCount => children.Count;
-
         public Transform GetChild(int index) => children[index];
     }
 
@@ -102,7 +99,7 @@ namespace UnityEngine
         public void StopAllCoroutines() => FrameLoop.StopAll(this);
     }
 
-    public sealed class Coroutine : YieldInstruction
+    public sealed class Coroutine
     {
         internal readonly MonoBehaviour owner;
         internal readonly Stack<IEnumerator> stack = new Stack<IEnumerator>();
@@ -114,10 +111,6 @@ namespace UnityEngine
             this.owner = owner;
             stack.Push(routine);
         }
-    }
-
-    public class YieldInstruction
-    {
     }
 
     public class CustomYieldInstruction : IEnumerator
