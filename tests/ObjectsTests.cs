@@ -116,15 +116,15 @@ namespace Tests
         }
 
         [Fact]
-        public void LateJoinersVariablesHoldTheHostsValuesButItsEffectOnlyFollowsLaterChanges()
+        public void LateJoinersEffectShowsTheHostsValuesAndFollowsLaterChanges()
         {
             var run = new SceneRunner(TextWriter.Null);
-            run.Execute("scene bubbles", "host ParticlesAmount 40", "frames 1", "join", "frames 1");
-            Assert.Equal(40f, run.Peers[1].ParticlesAmount.Value);
-            Assert.Equal(0f, Effect(run, 1).ParticlesAmount);
+            run.Execute("scene bubbles", "host ParticlesAmount 40", "host Color 1 0 0 1", "frames 1", "join");
+            Assert.Equal(40f, Effect(run, 1).ParticlesAmount);
+            Assert.Equal(new Color(1, 0, 0, 1), Effect(run, 1).Color);
 
             run.Execute("host StartSize 0.3", "frames 1");
-            Assert.Equal((0f, 0.3f), (Effect(run, 1).ParticlesAmount, Effect(run, 1).StartSize));
+            Assert.Equal((40f, 0.3f), (Effect(run, 1).ParticlesAmount, Effect(run, 1).StartSize));
         }
     }
 }

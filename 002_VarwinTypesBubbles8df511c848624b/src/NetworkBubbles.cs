@@ -36,6 +36,11 @@ namespace Varwin.Types.Bubbles_8df511c848624b76b103457a76c61ac8
             {
                 // Only clients subscribe; the host writes the variables itself and would otherwise
                 // push values back onto its own effect.
+                OnParticlesAmountChanged(default, ParticlesAmount.Value);
+                OnEmissionRadiusChanged(default, EmissionRadius.Value);
+                OnStartSizeChanged(default, StartSize.Value);
+                OnParticlesLifetimeChanged(default, ParticlesLifetime.Value);
+                OnColorChanged(default, Color.Value);
                 ParticlesAmount.OnValueChanged += OnParticlesAmountChanged;
                 EmissionRadius.OnValueChanged += OnEmissionRadiusChanged;
                 StartSize.OnValueChanged += OnStartSizeChanged;
