@@ -17,7 +17,7 @@ namespace Tests
             run.Execute(new[] { "scene 219" }.Concat(FloorOne.Concat(FloorTwo).Select(id => $"object {id} panorama"))
                 .Concat(new[] { "object 2 player", "object 6 panorama", "object 170 panorama", "object 194 panorama",
                     "object 642 audio", "object 644 audio", "object 700 audio", "object 645 audio in 37", "object 647 audio in 39",
-                    "object 555 image", "object 13 model", "object 15 model", "object 17 model", "object 19 model" }).ToArray());
+                    "object 555 image", "object 556 image", "object 634 panel", "object 13 model", "object 15 model", "object 17 model", "object 19 model" }).ToArray());
             return run;
         }
 
@@ -47,6 +47,16 @@ namespace Tests
             Assert.True(run[109].IsActive());
             Assert.Equal("81", run[2].StandsAt);
             Assert.False(run[25].IsActive());
+        }
+
+        [Fact]
+        public void TutorialImage555ShowsItsFourChoicesAfterTheFloorSelectorAndKeepsTheirList()
+        {
+            var run = Scene();
+            run.Execute("frames 1", "use 556", "seconds 3", "use 555", "seconds 1");
+
+            Assert.All(new[] { 628, 630, 631 }, id => Assert.Equal(0.12f, (float)run[id].GameObject.transform.localScale.z, 3));
+            Assert.Equal(4, run.Variable("primeri").Value.Count);
         }
 
         [Fact]

@@ -29,7 +29,9 @@ namespace Tests
             Assert.Null(Scene.Requested);
             Assert.True(run[244].IsActive());
 
-            run.Execute("enter 332 258", "seconds 4.2", "enter 244 258", "enter 246 258", "enter 248 258", "enter 250 258", "frames 1");
+            run.Execute("enter 332 258", "seconds 4.2");
+            Assert.True(run[344].Playing);
+            run.Execute("enter 244 258", "enter 246 258", "enter 248 258", "enter 250 258", "frames 1");
             Assert.True(run[311].IsActive());
             Assert.All(new[] { 23, 21, 19, 54 }, id => Assert.Equal(0.8f, (float)run[id].GetBehaviour<Varwin.Core.Behaviours.ConstructorLib.VisualizationBehaviour>().Color.g));
             Assert.True(run[333].IsActive());

@@ -126,6 +126,8 @@ namespace Varwin.Types.Bubbles_8df511c848624b76b103457a76c61ac8
 
         public override void OnDestroy()
         {
+            base.OnDestroy();
+
             // The host never subscribed, so there is nothing to remove.
             if (IsServer)
             {

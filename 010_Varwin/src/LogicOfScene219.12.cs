@@ -57,8 +57,7 @@ namespace Varwin
         #endregion
         #region Обработчик события '>O$_+Py(c?Z7vIEFK!8{'
         /// <summary>
-        /// This handler activates 398, the same as handler 93, but teleports to 400. Handler 95
-        /// also teleports to 400.
+        /// This handler activates 398 and teleports to 397, the same as handler 93.
         /// </summary>
         private System.Collections.IEnumerator OnObjectUsedHandler94(dynamic hand, Wrapper sender)
         {
@@ -68,7 +67,7 @@ namespace Varwin
             Collection.Get(398).Activate();
             logger.Log("I)UBh=Uu:IN-)XGBqP5m");
             //Вызвать функцию Work Набор Переместиться на Работает_1
-            ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(400));
+            ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(397));
             logger.Log("sBB^{QU8tBcY]GbUSFo!");
             //Вызвать функцию 5_Переключить_положение_кушетка.Метод
             yield return StartCoroutine(mozhno_ubrat_3_etazh2());

@@ -58,9 +58,9 @@ namespace Varwin
                 foreach (dynamic obj in Collection.Get("Varwin.Types.VarwinModel_cc40f198fdd24b7c94cac1455df48feb.VarwinModelWrapper"))
                 {
                     logger.Log("~?`TI56FY1}vY=m(yLC+");
-                    this.primeri.Value = obj.GetBehaviour<MotionBehaviour>().PositionY;
+                    var positionY = obj.GetBehaviour<MotionBehaviour>().PositionY;
                     logger.Log("6]y8T5wCxh*3n+m1!m-W");
-                    obj.GetBehaviour<MotionBehaviour>().SetPosition(DynamicCast.ConvertToVector3(this.kuda_kh.Value, this.primeri.Value, this.kuda_z.Value));
+                    obj.GetBehaviour<MotionBehaviour>().SetPosition(DynamicCast.ConvertToVector3(this.kuda_kh.Value, positionY, this.kuda_z.Value));
                 }
                 logger.Log("{[!*PnT4)-vtQ;.)Z!tb");
                 // These moves and scales are started without waiting, so they run together and the

@@ -60,9 +60,9 @@ namespace Varwin
             foreach (var i in primeri.Value)
             {
                                 logger.Log("fAN,t0SdkD,OJ/XGG1U|");
-                primeri.Value = i.GetBehaviour<Varwin.Core.Behaviours.ConstructorLib.MotionBehaviour>().PositionY;
+                var positionY = i.GetBehaviour<Varwin.Core.Behaviours.ConstructorLib.MotionBehaviour>().PositionY;
                                 logger.Log("2W2{-gczVb+XJDM:{/@:");
-                i.GetBehaviour<Varwin.Core.Behaviours.ConstructorLib.MotionBehaviour>().SetPosition((DynamicCast.ConvertToVector3(kuda_kh.Value, primeri.Value, kuda_z.Value)));
+                i.GetBehaviour<Varwin.Core.Behaviours.ConstructorLib.MotionBehaviour>().SetPosition((DynamicCast.ConvertToVector3(kuda_kh.Value, positionY, kuda_z.Value)));
             }
                                 logger.Log("u=wB?|nn-i8a[9/{0S;|");
             // These coroutines are started without yield, so all four moves and scales run at the
