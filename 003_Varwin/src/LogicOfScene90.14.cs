@@ -45,18 +45,18 @@ namespace Varwin
                 // The object is turned by the current tilt before the tilt is updated, so each
                 // frame applies the value left by the previous frame.
                 aad.Log("kcng1dn10Xv`uK6e12,,");
-                ((dynamic)logic.Collection.Get(258).GetBehaviour<Varwin.Core.Behaviours.ConstructorLib.RotateBehaviour>()).RotateByDegreesOnAxis(logic.povorot_po_z.Value, (Varwin.Core.Behaviours.ConstructorLib.RotateBehaviour.Axis)2);
+                logic.Collection.Get(258).GetBehaviour<Varwin.Core.Behaviours.ConstructorLib.RotateBehaviour>().RotateByDegreesOnAxis(logic.povorot_po_z.Value, Varwin.Core.Behaviours.ConstructorLib.RotateBehaviour.Axis.Z);
                 aad.Log("5vgGn:wvEOwLX[tIb@wq");
                 // The strict bound stops the tilt at exactly -16. Starting from 0 in 0.5 steps, it
                 // reaches -16 after 32 frames and goes no further.
-                if (VCompare.NotEmpty(VCompare.NotEmpty(VCompare.Less(((dynamic)logic.Collection.Get(258)).Speed_fly_z, 0)) && VCompare.NotEmpty(VCompare.Greater(logic.povorot_po_z.Value, -16))))
+                if (VCompare.NotEmpty(VCompare.NotEmpty(VCompare.Less(logic.Collection.Get(258).Speed_fly_z, 0)) && VCompare.NotEmpty(VCompare.Greater(logic.povorot_po_z.Value, -16))))
                 {
                     aad.Log("mh`vlBS7dz!]{Lo%S#9d");
                     logic.povorot_po_z.Value = VMath.Sum(logic.povorot_po_z.Value, -0.5f);
                 }
 
                 aad.Log("Rc12/J^`)q2`_R;t4v|C");
-                if (VCompare.NotEmpty(VCompare.NotEmpty(VCompare.Greater(((dynamic)logic.Collection.Get(258)).Speed_fly_z, 0)) && VCompare.NotEmpty(VCompare.Less(logic.povorot_po_z.Value, 16))))
+                if (VCompare.NotEmpty(VCompare.NotEmpty(VCompare.Greater(logic.Collection.Get(258).Speed_fly_z, 0)) && VCompare.NotEmpty(VCompare.Less(logic.povorot_po_z.Value, 16))))
                 {
                     aad.Log("db8f:NMX/z6pzf%)^g52");
                     logic.povorot_po_z.Value = VMath.Sum(logic.povorot_po_z.Value, 0.5f);
@@ -65,14 +65,14 @@ namespace Varwin
                 aad.Log("3HnZ]}pZT]jZZC,TeH^S");
                 // The two level-out checks run in sequence. A tilt of -0.5 becomes 0 here, and the
                 // next check then sees 0 and does nothing, so it does not overshoot.
-                if (VCompare.NotEmpty(VCompare.NotEmpty(VCompare.Equals(((dynamic)logic.Collection.Get(258)).Speed_fly_z, 0)) && VCompare.NotEmpty(VCompare.Less(logic.povorot_po_z.Value, 0))))
+                if (VCompare.NotEmpty(VCompare.NotEmpty(VCompare.Equals(logic.Collection.Get(258).Speed_fly_z, 0)) && VCompare.NotEmpty(VCompare.Less(logic.povorot_po_z.Value, 0))))
                 {
                     aad.Log("^93]E@/~@d-ZpAyLo8:H");
                     logic.povorot_po_z.Value = VMath.Sum(logic.povorot_po_z.Value, 0.5f);
                 }
 
                 aad.Log("-[QFb}X9^#NgbKd+[2E|");
-                if (VCompare.NotEmpty(VCompare.NotEmpty(VCompare.Equals(((dynamic)logic.Collection.Get(258)).Speed_fly_z, 0)) && VCompare.NotEmpty(VCompare.Greater(logic.povorot_po_z.Value, 0))))
+                if (VCompare.NotEmpty(VCompare.NotEmpty(VCompare.Equals(logic.Collection.Get(258).Speed_fly_z, 0)) && VCompare.NotEmpty(VCompare.Greater(logic.povorot_po_z.Value, 0))))
                 {
                     aad.Log("n)y=Q?L:F|s3`%UO[xE%");
                     logic.povorot_po_z.Value = VMath.Sum(logic.povorot_po_z.Value, -0.5f);

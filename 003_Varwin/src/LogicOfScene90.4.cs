@@ -10,9 +10,9 @@ namespace Varwin
         {
             IBlocklyLogger logger = BlocklyLogger.EnterScope("pEB/5f,}w:W`g+_}p|kp");
             logger.Log("wFmP(|-WI6}E1aRddKk5");
-            nachat_taimer.Value = (object)false;
+            nachat_taimer.Value = false;
             logger.Log("XYdg6!J[gm:7bk@}ZO*_");
-            taimer.Value = (object)180;
+            taimer.Value = 180;
             BlocklyLogger.ExitScope(logger);
             yield return null;
         }
@@ -26,7 +26,7 @@ namespace Varwin
             logger.Log("q/w_~D`rJXGE!9s^Ds=S");
             // The lookup key is a full type name, so only lights of exactly this wrapper type are
             // affected.
-            foreach (var light in (dynamic)Collection.Get("Varwin.Types.VPointLight_839a013d495745578bd0763291da6f68.VPointLightWrapper"))
+            foreach (var light in Collection.Get("Varwin.Types.VPointLight_839a013d495745578bd0763291da6f68.VPointLightWrapper"))
             {
                 logger.Log("AONqw0(K3UV`MN2Q[F]W");
                 light.Deactivate();
@@ -42,23 +42,23 @@ namespace Varwin
         {
             IBlocklyLogger logger = BlocklyLogger.EnterScope("2ed=_vz3DA}rg:L/}GX*");
             logger.Log("W_1xC^_,li=mGO@cWB#m");
-            ob.Value = (object)true;
+            ob.Value = true;
             logger.Log("SLKR#LiYK[FC.5chJzw1");
-            up.Value = (object)0;
+            up.Value = 0;
             logger.Log(".pbp[xXE0WL?+W5,ob|C");
-            vert.Value = (object)0;
+            vert.Value = 0;
             logger.Log("lsi$JwRrUx+-,C_2*MnO");
-            horiz.Value = (object)0;
+            horiz.Value = 0;
             logger.Log("}hp,g4la/~C5VJJC,ayQ");
-            nakl_vl.Value = (object)0;
+            nakl_vl.Value = 0;
             logger.Log("_t#yU,LfjH)F,dogUVL8");
-            povorot_po_x.Value = (object)0;
+            povorot_po_x.Value = 0;
             logger.Log("=A-z?Oz4G`i8%Mm]FBfl");
-            povorot_po_z.Value = (object)0;
+            povorot_po_z.Value = 0;
             logger.Log("`NLm}2`{]rAkh:*TlH%;");
-            ((dynamic)Collection.Get(258)).can_farse();
+            Collection.Get(258).can_farse();
             logger.Log("%V2[VVNdU6G3!Yt}Sre0");
-            ((dynamic)Collection.Get(258)).Includ();
+            Collection.Get(258).Includ();
             // Each scope is closed before the single yield, so logging never stays open across
             // frames.
             BlocklyLogger.ExitScope(logger);

@@ -67,29 +67,29 @@ namespace Varwin
                 // The rotation uses the angle left by the previous frame, so each adjustment below
                 // only shows up one frame later.
                 vz.Log("v2r99][@g^7Gkb6tW4;O");
-                ((dynamic)logic.Collection.Get(6).GetBehaviour<Varwin.Core.Behaviours.ConstructorLib.RotateBehaviour>()).RotateByDegreesOnAxis(logic.povorot_po_z.Value, Varwin.Core.Behaviours.ConstructorLib.RotateBehaviour.Axis.Z);
+                logic.Collection.Get(6).GetBehaviour<Varwin.Core.Behaviours.ConstructorLib.RotateBehaviour>().RotateByDegreesOnAxis(logic.povorot_po_z.Value, Varwin.Core.Behaviours.ConstructorLib.RotateBehaviour.Axis.Z);
                 vz.Log("@foZ~Q(p9IAP||@yl6^a");
                 // The bound is checked before stepping, so starting from a multiple of 0.5 the
                 // angle stops exactly at -21. For example, -20.5 steps to -21 and then stays
                 // there.
-                if (VCompare.NotEmpty(VCompare.NotEmpty(VCompare.Less(((dynamic)logic.Collection.Get(6)).Speed_fly_z, 0)) && VCompare.NotEmpty(VCompare.Greater(logic.povorot_po_z.Value, -21)))) {
+                if (VCompare.NotEmpty(VCompare.NotEmpty(VCompare.Less(logic.Collection.Get(6).Speed_fly_z, 0)) && VCompare.NotEmpty(VCompare.Greater(logic.povorot_po_z.Value, -21)))) {
                     vz.Log("EEN+JvCk-cqg4dS$=8.{");
                     logic.povorot_po_z.Value = VMath.Sum(logic.povorot_po_z.Value, -0.5f);
                 }
                 vz.Log("%O{26~t5ozYth}RMY1-M");
-                if (VCompare.NotEmpty(VCompare.NotEmpty(VCompare.Greater(((dynamic)logic.Collection.Get(6)).Speed_fly_z, 0)) && VCompare.NotEmpty(VCompare.Less(logic.povorot_po_z.Value, 21)))) {
+                if (VCompare.NotEmpty(VCompare.NotEmpty(VCompare.Greater(logic.Collection.Get(6).Speed_fly_z, 0)) && VCompare.NotEmpty(VCompare.Less(logic.povorot_po_z.Value, 21)))) {
                     vz.Log("d%y^d`cQLCFiV(z/f_z3");
                     logic.povorot_po_z.Value = VMath.Sum(logic.povorot_po_z.Value, 0.5f);
                 }
                 vz.Log("+|g}Gku]mcQ13`K/[;^4");
                 // These two branches run only when the speed is exactly 0. Together they move the
                 // angle 0.5 per frame back towards 0.
-                if (VCompare.NotEmpty(VCompare.NotEmpty(VCompare.Equals(((dynamic)logic.Collection.Get(6)).Speed_fly_z, 0)) && VCompare.NotEmpty(VCompare.Less(logic.povorot_po_z.Value, 0)))) {
+                if (VCompare.NotEmpty(VCompare.NotEmpty(VCompare.Equals(logic.Collection.Get(6).Speed_fly_z, 0)) && VCompare.NotEmpty(VCompare.Less(logic.povorot_po_z.Value, 0)))) {
                     vz.Log("Mv]07.]eH.P!d7oQ{_w|");
                     logic.povorot_po_z.Value = VMath.Sum(logic.povorot_po_z.Value, 0.5f);
                 }
                 vz.Log("L5WQgNLb@l-YR=G5t29p");
-                if (VCompare.NotEmpty(VCompare.NotEmpty(VCompare.Equals(((dynamic)logic.Collection.Get(6)).Speed_fly_z, 0)) && VCompare.NotEmpty(VCompare.Greater(logic.povorot_po_z.Value, 0)))) {
+                if (VCompare.NotEmpty(VCompare.NotEmpty(VCompare.Equals(logic.Collection.Get(6).Speed_fly_z, 0)) && VCompare.NotEmpty(VCompare.Greater(logic.povorot_po_z.Value, 0)))) {
                     vz.Log("@rL1]1Sy|QJh)V9;K/Mu");
                     logic.povorot_po_z.Value = VMath.Sum(logic.povorot_po_z.Value, -0.5f);
                 }

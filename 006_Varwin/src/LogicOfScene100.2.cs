@@ -119,7 +119,7 @@ namespace Varwin
             
             logger1.Log("[LKLXhF$D]_a^EOWYLv^");
             // Dynamic call
-            ((dynamic)Collection.Get(6)).can_farse();
+            Collection.Get(6).can_farse();
             
             logger1.Log("qw=%LHZKVrw$qDxY^()(");
             Collection.Get(1).Activate();
@@ -152,9 +152,9 @@ namespace Varwin
         {
             var logger1 = BlocklyLogger.EnterScope("^ZKM1zH|GZ4h;5Er]a?i");
             logger1.Log("ybvE@Wjfc?#T($DH|$~e");
-            ((dynamic)Collection.Get(133).GetBehaviour<Varwin.Core.Behaviours.ConstructorLib.MotionBehaviour>()).TeleportTo(Collection.Get(34));
+            Collection.Get(133).GetBehaviour<Varwin.Core.Behaviours.ConstructorLib.MotionBehaviour>().TeleportTo(Collection.Get(34));
             logger1.Log("_`u)t@}PW;.~qHcI]@|*");
-            ((dynamic)Collection.Get(133).GetBehaviour<Varwin.Core.Behaviours.ConstructorLib.RotateBehaviour>()).RotateAsObject(Collection.Get(34));
+            Collection.Get(133).GetBehaviour<Varwin.Core.Behaviours.ConstructorLib.RotateBehaviour>().RotateAsObject(Collection.Get(34));
             BlocklyLogger.ExitScope(logger1); // Exit scope for method
             // Yielding once lets the coroutine finish on the frame after the moves.
             yield return null;
@@ -299,20 +299,20 @@ namespace Varwin
                     uf.Log("u.7r#S_Z^V397^)P;E$]");
                     if (VCompare.NotEmpty(VCompare.NotEmpty(!VCompare.NotEmpty(logic.FORW.Value)) && VCompare.NotEmpty(!VCompare.NotEmpty(logic.back.Value)))) {
                         uf.Log("^19Mu)`xHCV9sc58-Ctz");
-                        ((dynamic)logic.Collection.Get(6)).Stop_x = true;
+                        logic.Collection.Get(6).Stop_x = true;
                     }
                     else {
                         uf.Log("Vo,+Ibf;5P%qt$LWC%zr");
-                        ((dynamic)logic.Collection.Get(6)).Stop_x = false;
+                        logic.Collection.Get(6).Stop_x = false;
                     }
                     uf.Log("`BHeT_[;_WpT=x|kF}|7");
                     if (VCompare.NotEmpty(VCompare.NotEmpty(!VCompare.NotEmpty(logic.NAKLVL.Value)) && VCompare.NotEmpty(!VCompare.NotEmpty(logic.NAKLVPR.Value)))) {
                         uf.Log("kYUwj|~T`7]jvY*!!`Gs");
-                        ((dynamic)logic.Collection.Get(6)).Stop_z = true;
+                        logic.Collection.Get(6).Stop_z = true;
                     }
                     else {
                         uf.Log("sNo.FuyBL%{V*uEmUzsN");
-                        ((dynamic)logic.Collection.Get(6)).Stop_z = false;
+                        logic.Collection.Get(6).Stop_z = false;
                     }
                 }
                 ud = null;

@@ -28,36 +28,36 @@ namespace Varwin
                 if (VCompare.NotEmpty(!VCompare.NotEmpty(tp.Value)))
                 {
                     scope.Log("BTV)zR8O;x.aO8QoD]J$");
-                    ((dynamic)Collection.Get(6)).Speed_to_up = VMath.Sum(VMath.Multiply(((dynamic)Collection.Get(129)).DeviationY, 10), 10);
+                    Collection.Get(6).Speed_to_up = VMath.Sum(VMath.Multiply(Collection.Get(129).DeviationY, 10), 10);
                     scope.Log("3?_-7Z6kvnu=X:5uo6KR");
-                    ((dynamic)Collection.Get(6)).Speed_fly = VMath.Multiply(((dynamic)Collection.Get(130)).DeviationY, 2);
+                    Collection.Get(6).Speed_fly = VMath.Multiply(Collection.Get(130).DeviationY, 2);
                     scope.Log("c$6Y06^2^*gbyVLw(WAd");
-                    ((dynamic)Collection.Get(6)).Vert();
+                    Collection.Get(6).Vert();
                     scope.Log("ACwe?Hfrq0goeaTv!ztb");
-                    ((dynamic)Collection.Get(6)).Speed_fly_z = VMath.Multiply(((dynamic)Collection.Get(130)).DeviationX, 2);
+                    Collection.Get(6).Speed_fly_z = VMath.Multiply(Collection.Get(130).DeviationX, 2);
                     scope.Log("yI0FjEASWD7k0/[.+;#X");
-                    ((dynamic)Collection.Get(6)).Horiz();
+                    Collection.Get(6).Horiz();
                     scope.Log("65uAHXGaG}R}EQ%dr2+m");
-                    ((dynamic)Collection.Get(6)).Rot_y = VMath.Multiply(((dynamic)Collection.Get(129)).DeviationX, 15);
+                    Collection.Get(6).Rot_y = VMath.Multiply(Collection.Get(129).DeviationX, 15);
                     scope.Log("}jb!1Y[{tD6P3cK}3)yZ");
-                    ((dynamic)Collection.Get(6)).Rotatee();
+                    Collection.Get(6).Rotatee();
                 }
                 else if (VCompare.NotEmpty(tp.Value))
                 {
                     scope.Log("_!4%f$mvfMDWYexqG%l(");
-                    ((dynamic)Collection.Get(6)).Speed_to_up = VMath.Sum(VMath.Multiply(up.Value, 8), 10);
+                    Collection.Get(6).Speed_to_up = VMath.Sum(VMath.Multiply(up.Value, 8), 10);
                     scope.Log("Q.0]xWch{z~h4V-#MLls");
-                    ((dynamic)Collection.Get(6)).Speed_fly = VMath.Multiply(horiz.Value, 5);
+                    Collection.Get(6).Speed_fly = VMath.Multiply(horiz.Value, 5);
                     scope.Log("jOlv.oO?Q$Tdq{u+ZSby");
-                    ((dynamic)Collection.Get(6)).Vert();
+                    Collection.Get(6).Vert();
                     scope.Log("LY$P(@QMy)S!LF+*4+Ao");
-                    ((dynamic)Collection.Get(6)).Speed_fly_z = nakl_vl.Value;
+                    Collection.Get(6).Speed_fly_z = nakl_vl.Value;
                     scope.Log("-%aUjkIgm+Q1C289Z$bP");
-                    ((dynamic)Collection.Get(6)).Horiz();
+                    Collection.Get(6).Horiz();
                     scope.Log("gVz(S0EZ]JYo_GH5rfO*");
-                    ((dynamic)Collection.Get(6)).Rot_y = VMath.Multiply(vert.Value, 15);
+                    Collection.Get(6).Rot_y = VMath.Multiply(vert.Value, 15);
                     scope.Log("Ga@q9su.xzR.acC`*BX[");
-                    ((dynamic)Collection.Get(6)).Rotatee();
+                    Collection.Get(6).Rotatee();
                 }
                 // Yielding null resumes the loop on the next frame, so the update runs exactly
                 // once per frame.

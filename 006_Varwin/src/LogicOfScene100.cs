@@ -278,7 +278,7 @@ namespace Varwin
 
             var l_13 = BlocklyLogger.EnterScope("U^_yhGiNHyQ{n;-nen(#");
             l_13.Log("b,wLoz:xjQ=@951!ZdNr");
-            ((dynamic) Collection.Get(6)).Includ();
+            Collection.Get(6).Includ();
             BlocklyLogger.ExitScope(l_13);
             yield break;
         }
@@ -288,7 +288,7 @@ namespace Varwin
 
             var l_14 = BlocklyLogger.EnterScope("tr?W;OtYg?;Q~e/)JxX3");
             l_14.Log("ypMJ7~,h.}8][o]f?,4j");
-            ((dynamic) Collection.Get(6)).Includ();
+            Collection.Get(6).Includ();
             BlocklyLogger.ExitScope(l_14);
             yield break;
         }
@@ -298,7 +298,7 @@ namespace Varwin
 
             var l_15 = BlocklyLogger.EnterScope("B,(ZUKRcm,:a0ul/awm?");
             l_15.Log("TwK0=vG#wo.x.E7}T{%F");
-            ((dynamic) Collection.Get(6)).nnInclud();
+            Collection.Get(6).nnInclud();
             BlocklyLogger.ExitScope(l_15);
             yield break;
         }
@@ -308,7 +308,7 @@ namespace Varwin
 
             var l_16 = BlocklyLogger.EnterScope("8c.rA(d@^uzP?Z_fKY($");
             l_16.Log("uI[nyT[O1ZwBC-`j]{?@");
-            ((dynamic) Collection.Get(6)).nnInclud();
+            Collection.Get(6).nnInclud();
             BlocklyLogger.ExitScope(l_16);
             yield break;
         }

@@ -44,7 +44,7 @@ namespace Varwin {
     private IEnumerator OnObjectUsedHandler2(object hand, Wrapper sender) {
       IBlocklyLogger logger1 = BlocklyLogger.EnterScope("m!wCJ6d=o`?{Yzgs.bTg");
       logger1.Log("^9$Vjb/Mwme}qNeo02wY");
-      Collection.Get(363).BlocklyText = (dynamic)"бензол";
+      Collection.Get(363).BlocklyText = "бензол";
       BlocklyLogger.ExitScope(logger1);
       yield break;
     }
@@ -52,7 +52,7 @@ namespace Varwin {
     private IEnumerator OnObjectUsedHandler3(object hand, Wrapper sender) {
       IBlocklyLogger logger2 = BlocklyLogger.EnterScope("/lh[#[Krs3*p9$K9Rtss");
       logger2.Log("|cx(|X6!DoFN})HiW%U,");
-      Collection.Get(363).BlocklyText = (dynamic)"лакмус";
+      Collection.Get(363).BlocklyText = "лакмус";
       BlocklyLogger.ExitScope(logger2);
       yield break;
     }
@@ -60,7 +60,7 @@ namespace Varwin {
     private IEnumerator OnObjectUsedHandler4(object hand, Wrapper sender) {
       IBlocklyLogger logger3 = BlocklyLogger.EnterScope("!J@bS3xms.k(W6[(?jHX");
       logger3.Log("/}=H5]e+ho#zmWb9nhKJ");
-      Collection.Get(363).BlocklyText = (dynamic)"колба для сбора бром бензола";
+      Collection.Get(363).BlocklyText = "колба для сбора бром бензола";
       BlocklyLogger.ExitScope(logger3);
       yield break;
     }
@@ -68,7 +68,7 @@ namespace Varwin {
     private IEnumerator OnObjectUsedHandler5(object hand, Wrapper sender) {
       IBlocklyLogger logger4 = BlocklyLogger.EnterScope("lKBUvg{}qqFt:wgZC:R0");
       logger4.Log("2C,!zil=+79uoNzO%da3");
-      Collection.Get(363).BlocklyText = (dynamic)"вода";
+      Collection.Get(363).BlocklyText = "вода";
       BlocklyLogger.ExitScope(logger4);
       yield break;
     }
@@ -76,7 +76,7 @@ namespace Varwin {
     private IEnumerator OnObjectUsedHandler6(object hand, Wrapper sender) {
       IBlocklyLogger logger5 = BlocklyLogger.EnterScope("aT@]CgO5Z:C::9;e-9?}");
       logger5.Log("u*0y.cXa=9ku/Tk`w90t");
-      Collection.Get(363).BlocklyText = (dynamic)"AgNO3";
+      Collection.Get(363).BlocklyText = "AgNO3";
       BlocklyLogger.ExitScope(logger5);
       yield break;
     }
@@ -84,7 +84,7 @@ namespace Varwin {
     private IEnumerator OnObjectUsedHandler7(object hand, Wrapper sender) {
       IBlocklyLogger logger6 = BlocklyLogger.EnterScope("zT#aJ0Q`1V+UL9Km4!!b");
       logger6.Log("$bn}A}AYsl%ux5}A.x.q");
-      Collection.Get(363).BlocklyText = (dynamic)"бром";
+      Collection.Get(363).BlocklyText = "бром";
       BlocklyLogger.ExitScope(logger6);
       yield break;
     }

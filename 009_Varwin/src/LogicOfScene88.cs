@@ -182,7 +182,7 @@ namespace Varwin
                     __block.Log("G(j:z^mGfPaBv2)B_Y|@");
                     this.Collection.Get(35).Activate();
                     __block.Log("9|+;a9CC6^,n=-BE-,e#");
-                    ((dynamic)this.Collection.Get(35)).PanelText = VString.Concat("Молодец!! Оценка: ", VMath.Sum(VAPI.Value, 2));
+                    this.Collection.Get(35).PanelText = VString.Concat("Молодец!! Оценка: ", VMath.Sum(VAPI.Value, 2));
                     __block.Log("n0[h;:WRL=b:/5_-ISW7");
                     // Real-time wait, so the ten seconds of praise elapse even when the game's
                     // time scale is changed or paused.

@@ -19,7 +19,7 @@ namespace Varwin
 			logger.Log("QpuTijG_zQs?]|S_+BO;");
 			Collection.Get(162).Activate();
 			logger.Log("w$?i$=#2Am`-!;Kq40pu");
-			((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(163));
+			Collection.Get(2).TeleportToObject(Collection.Get(163));
 			logger.Log("feuryW8;Epj*PJW|m}|t");
 			// Yielding on StartCoroutine makes this handler wait until the nested coroutine
 			// completes before leaving the logger scope, so the marker is activated and the
@@ -74,7 +74,7 @@ namespace Varwin
 			// arrives.
 			Collection.Get(181).Activate();
 			logger.Log("GXtS]NuBH|?G9aAM@nXX");
-			((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(180));
+			Collection.Get(2).TeleportToObject(Collection.Get(180));
 			logger.Log("]c1-,_CqLo0,UD)sD(wR");
 			yield return StartCoroutine(mozhno_ubrat_2_etazh());
 			BlocklyLogger.ExitScope(logger);
@@ -96,7 +96,7 @@ namespace Varwin
 			logger.Log("zN:o@PZ4*-P-:7Dyc~KR");
 			Collection.Get(199).Activate();
 			logger.Log("`AWoW5IA$O$hq8.W0|Hw");
-			((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(198));
+			Collection.Get(2).TeleportToObject(Collection.Get(198));
 			logger.Log("xrGnzl6TuK5nw3[4jTYA");
 			yield return StartCoroutine(mozhno_ubrat_2_etazh());
 			BlocklyLogger.ExitScope(logger);
@@ -118,7 +118,7 @@ namespace Varwin
 			logger.Log("nys[FB_^iY9vpw?u+(s$");
 			Collection.Get(202).Activate();
 			logger.Log("x~,/}UGMUNx):x)LMPa7");
-			((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(201));
+			Collection.Get(2).TeleportToObject(Collection.Get(201));
 			logger.Log("]$Rn[%D4DynJ@-GMU^9u");
 			yield return StartCoroutine(mozhno_ubrat_2_etazh());
 			BlocklyLogger.ExitScope(logger);
@@ -130,7 +130,7 @@ namespace Varwin
 			logger.Log("y*.$=t6cJ@?h|0K66/%,");
 			Collection.Get(205).Activate();
 			logger.Log("a+q8sv2hKF6by`SB7K8D");
-			((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(204));
+			Collection.Get(2).TeleportToObject(Collection.Get(204));
 			logger.Log("JK/yK7$v!lPYk9cDWU$|");
 			yield return StartCoroutine(mozhno_ubrat_2_etazh());
 			BlocklyLogger.ExitScope(logger);
@@ -142,7 +142,7 @@ namespace Varwin
 			logger.Log("{+=aB!:jMxu~K|cwmKkN");
 			Collection.Get(208).Activate();
 			logger.Log("Mx%7OK)?z@oIK)_DW$H(");
-			((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(207));
+			Collection.Get(2).TeleportToObject(Collection.Get(207));
 			logger.Log("5peuy{(b!-r|bIv6n%kp");
 			yield return StartCoroutine(mozhno_ubrat_2_etazh());
 			BlocklyLogger.ExitScope(logger);
@@ -154,7 +154,7 @@ namespace Varwin
 			logger.Log("k{*5%e_x#W,oiKH,qt)@");
 			Collection.Get(213).Activate();
 			logger.Log("oZD,}q^Ax4fl[/W@7NG;");
-			((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(212));
+			Collection.Get(2).TeleportToObject(Collection.Get(212));
 			logger.Log("zk7VpEK5SwS7Y4ZC}yPa");
 			yield return StartCoroutine(mozhno_ubrat_2_etazh());
 			BlocklyLogger.ExitScope(logger);
@@ -166,7 +166,7 @@ namespace Varwin
 			logger.Log("R4[wjj/o]spvrzTW|S*E");
 			Collection.Get(217).Activate();
 			logger.Log("5VVtVV-^$]j4)wx:PV0?");
-			((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(216));
+			Collection.Get(2).TeleportToObject(Collection.Get(216));
 			logger.Log("124S%OzUjKGhw_0z{Cex");
 			yield return StartCoroutine(mozhno_ubrat_2_etazh());
 			BlocklyLogger.ExitScope(logger);
@@ -178,7 +178,7 @@ namespace Varwin
 			logger.Log("O~u$ez~kx4#[yC{EO[m(");
 			Collection.Get(221).Activate();
 			logger.Log("!Se,-7cTW)78?#@BVc+9");
-			((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(220));
+			Collection.Get(2).TeleportToObject(Collection.Get(220));
 			logger.Log("j-3u/V(1!8geU6Dd?l5m");
 			yield return StartCoroutine(mozhno_ubrat_2_etazh());
 			BlocklyLogger.ExitScope(logger);
@@ -190,7 +190,7 @@ namespace Varwin
 			logger.Log("AP_c;wm7/i_#5IxpmT^L");
 			Collection.Get(225).Activate();
 			logger.Log("24%y+@@!#(o`Tb4vNT~u");
-			((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(224));
+			Collection.Get(2).TeleportToObject(Collection.Get(224));
 			logger.Log("B}naY?1Fg@uA,)t-o1FW");
 			yield return StartCoroutine(mozhno_ubrat_2_etazh());
 			BlocklyLogger.ExitScope(logger);
@@ -202,7 +202,7 @@ namespace Varwin
 			logger.Log("B=A,8yJ*:b8cCK:hE*$x");
 			Collection.Get(169).Activate();
 			logger.Log("qdNs(jU(lEA59}DPJH8y");
-			((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(168));
+			Collection.Get(2).TeleportToObject(Collection.Get(168));
 			logger.Log("okFXNJvcpX|qh6PKe,8C");
 			yield return StartCoroutine(mozhno_ubrat_2_etazh());
 			BlocklyLogger.ExitScope(logger);
@@ -214,7 +214,7 @@ namespace Varwin
 			logger.Log("Gt-IU?+):B]LoBa:2I%8");
 			Collection.Get(190).Activate();
 			logger.Log("w{MJc*kO](n3kvnw$n[:");
-			((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(189));
+			Collection.Get(2).TeleportToObject(Collection.Get(189));
 			logger.Log("io~O4s2XCpAr=s7_]I{v");
 			yield return StartCoroutine(mozhno_ubrat_2_etazh());
 			BlocklyLogger.ExitScope(logger);
@@ -226,7 +226,7 @@ namespace Varwin
 			logger.Log("Mz~p*:;;C5zFSHW+$nnx");
 			Collection.Get(193).Activate();
 			logger.Log("8GG9/xl6~IjBI`@ne{@?");
-			((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(192));
+			Collection.Get(2).TeleportToObject(Collection.Get(192));
 			logger.Log("?-y!cXy_21t^:U(pOj}%");
 			yield return StartCoroutine(mozhno_ubrat_2_etazh());
 			BlocklyLogger.ExitScope(logger);
@@ -253,7 +253,7 @@ namespace Varwin
 			logger.Log("];8lN/=HnE=FS/wAlEhD");
 			Collection.Get(268).Activate();
 			logger.Log("ssCA|%$.9z1Y#]lI)4Yj");
-			((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(269));
+			Collection.Get(2).TeleportToObject(Collection.Get(269));
 			logger.Log("r]H+$u~I@Q(fo)[Kk{dC");
 			yield return StartCoroutine(mozhno_ubrat_3_etazh());
 			BlocklyLogger.ExitScope(logger);
@@ -276,7 +276,7 @@ namespace Varwin
 			// Activates 272 and teleports to 271, then continues with the floor-three stage.
 			Collection.Get(272).Activate();
 			logger.Log("7LHA,y?X-L9h7IpCuk8l");
-			((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(271));
+			Collection.Get(2).TeleportToObject(Collection.Get(271));
 			logger.Log("1qk_PfNf$}w*z#{;l{-!");
 			yield return StartCoroutine(mozhno_ubrat_3_etazh());
 			BlocklyLogger.ExitScope(logger);

@@ -81,7 +81,7 @@ public partial class LogicOfScene219 : SceneLogic
         // arrives.
         Collection.Get(275).Activate();
         logger.Log("e(X^n8xG_[?9p+nN.UCQ");
-        ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(274));
+        Collection.Get(2).TeleportToObject(Collection.Get(274));
         logger.Log("(IE|tvJ5keTZv4DpD.RA");
         // This handler does not finish until mozhno_ubrat_3_etazh has completed, so ExitScope runs
         // only after the level has been cleared.
@@ -113,7 +113,7 @@ public partial class LogicOfScene219 : SceneLogic
         logger.Log("DB:EI*-f3+U3;gtb-T{0");
         Collection.Get(278).Activate();
         logger.Log("K[nA/u[X}Y*Rr;6,D3Ad");
-        ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(277));
+        Collection.Get(2).TeleportToObject(Collection.Get(277));
         logger.Log("]Iq;uIqm?R`)hB2}Rd?n");
         yield return StartCoroutine(mozhno_ubrat_3_etazh());
         BlocklyLogger.ExitScope(logger);
@@ -141,7 +141,7 @@ public partial class LogicOfScene219 : SceneLogic
         logger.Log("Jo4c$c33Sof_k?LhZV.A");
         Collection.Get(281).Activate();
         logger.Log("_G_=LQfB`L/!oR(!)(Tf");
-        ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(280));
+        Collection.Get(2).TeleportToObject(Collection.Get(280));
         logger.Log(":#;?_2dspmHyR%NkfD3p");
         yield return StartCoroutine(mozhno_ubrat_3_etazh());
         BlocklyLogger.ExitScope(logger);
@@ -153,7 +153,7 @@ public partial class LogicOfScene219 : SceneLogic
         logger.Log("}?9+sHqH1v4_9dohK!XD");
         Collection.Get(284).Activate();
         logger.Log("PZv0BdsSl/a?*NM`V9-k");
-        ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(283));
+        Collection.Get(2).TeleportToObject(Collection.Get(283));
         logger.Log("u5XT{g]mrQv2IQSakrB)");
         yield return StartCoroutine(mozhno_ubrat_3_etazh());
         BlocklyLogger.ExitScope(logger);
@@ -165,7 +165,7 @@ public partial class LogicOfScene219 : SceneLogic
         logger.Log("VJsJ,~Tv?n%?}$W#uZ.q");
         Collection.Get(287).Activate();
         logger.Log("/:D.([*oSYf,UT-!$4pM");
-        ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(286));
+        Collection.Get(2).TeleportToObject(Collection.Get(286));
         logger.Log("!%YUe0aH)j.qk-/7;!}e");
         yield return StartCoroutine(mozhno_ubrat_3_etazh());
         BlocklyLogger.ExitScope(logger);
@@ -177,7 +177,7 @@ public partial class LogicOfScene219 : SceneLogic
         logger.Log("0=~heg1yzL-1^}QMdK3K");
         Collection.Get(290).Activate();
         logger.Log("5yy#Y=R#.R#Z3hejzKHY");
-        ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(289));
+        Collection.Get(2).TeleportToObject(Collection.Get(289));
         logger.Log("S0t}z2)-,0;qMu$c-5)0");
         yield return StartCoroutine(mozhno_ubrat_3_etazh());
         BlocklyLogger.ExitScope(logger);
@@ -189,7 +189,7 @@ public partial class LogicOfScene219 : SceneLogic
         logger.Log("pBw|t%;SuAn+kM6!SL*1");
         Collection.Get(296).Activate();
         logger.Log("9*Q@R@g|2G0CAAh.5@u`");
-        ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(295));
+        Collection.Get(2).TeleportToObject(Collection.Get(295));
         logger.Log("s3S#Ve87oNW?8?mqV-zF");
         yield return StartCoroutine(mozhno_ubrat_3_etazh());
         BlocklyLogger.ExitScope(logger);
@@ -201,7 +201,7 @@ public partial class LogicOfScene219 : SceneLogic
         logger.Log("P9G{_cpw4oW4B_?MoK3J");
         Collection.Get(299).Activate();
         logger.Log("l9o[h9F}~0v_6PX;f3BA");
-        ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(298));
+        Collection.Get(2).TeleportToObject(Collection.Get(298));
         logger.Log("is}x4RxtT+~5r(|SS6Q`");
         yield return StartCoroutine(mozhno_ubrat_3_etazh());
         BlocklyLogger.ExitScope(logger);
@@ -213,7 +213,7 @@ public partial class LogicOfScene219 : SceneLogic
         logger.Log(";1._9Coe^jK:kgj-1i_L");
         Collection.Get(302).Activate();
         logger.Log("]zMeq@0h^93UPA{4~FcP");
-        ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(301));
+        Collection.Get(2).TeleportToObject(Collection.Get(301));
         logger.Log("=|03)naJ^{*0Ae%PM,q,");
         yield return StartCoroutine(mozhno_ubrat_3_etazh());
         BlocklyLogger.ExitScope(logger);
@@ -225,7 +225,7 @@ public partial class LogicOfScene219 : SceneLogic
         logger.Log("A(_-NROu6h.4@3q2,IWr");
         Collection.Get(306).Activate();
         logger.Log("9GVmbP3$EWs;Y6FqFF-?");
-        ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(305));
+        Collection.Get(2).TeleportToObject(Collection.Get(305));
         logger.Log("mO3.2i[?D~rH[iG)@|6a");
         yield return StartCoroutine(mozhno_ubrat_3_etazh());
         BlocklyLogger.ExitScope(logger);
@@ -237,7 +237,7 @@ public partial class LogicOfScene219 : SceneLogic
         logger.Log("S=h,?Ry`GUjP74DHXYdW");
         Collection.Get(312).Activate();
         logger.Log("S:gTh:uiHE0j+]~xyJ^H");
-        ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(311));
+        Collection.Get(2).TeleportToObject(Collection.Get(311));
         logger.Log("QMA@WvVvnS])H4Y~9v{l");
         yield return StartCoroutine(mozhno_ubrat_3_etazh());
         BlocklyLogger.ExitScope(logger);
@@ -249,7 +249,7 @@ public partial class LogicOfScene219 : SceneLogic
         logger.Log("=E_8TUyI~@q0Y/hW:CI(");
         Collection.Get(309).Activate();
         logger.Log("dS|mo(1zvrj4Z]smPJ_8");
-        ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(308));
+        Collection.Get(2).TeleportToObject(Collection.Get(308));
         logger.Log("WZh~S[yar7iI3d}2wAN-");
         yield return StartCoroutine(mozhno_ubrat_3_etazh());
         BlocklyLogger.ExitScope(logger);
@@ -266,7 +266,7 @@ public partial class LogicOfScene219 : SceneLogic
         logger.Log("wik3bAocJweQC0TQ7Ttm");
         Collection.Get(391).Activate();
         logger.Log("q@MkC3KJD:$p_8!e#57n");
-        ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(392));
+        Collection.Get(2).TeleportToObject(Collection.Get(392));
         logger.Log("r^E[kdRyb}TE2V)Z;XXg");
         // The second clearing routine is awaited in the same way, so this scope also closes after
         // it has finished.
@@ -283,7 +283,7 @@ public partial class LogicOfScene219 : SceneLogic
         logger.Log("B=rF(`^N}Lj]t}DL+?YN");
         Collection.Get(684).Activate();
         logger.Log("7~#J_6ZV^IKhaQYHSU7G");
-        ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(683));
+        Collection.Get(2).TeleportToObject(Collection.Get(683));
         logger.Log("(]2|6*M3|M.+!Xsa0s5{");
         yield return StartCoroutine(mozhno_ubrat_3_etazh2());
         BlocklyLogger.ExitScope(logger);
@@ -298,7 +298,7 @@ public partial class LogicOfScene219 : SceneLogic
         logger.Log("#R`FWAggcC_s*K7fhFv.");
         Collection.Get(395).Activate();
         logger.Log(";,vQ_bC;$O[yrWE]-A09");
-        ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(394));
+        Collection.Get(2).TeleportToObject(Collection.Get(394));
         logger.Log("n!XS[RsQ@`.KR,:ThMPC");
         yield return StartCoroutine(mozhno_ubrat_3_etazh2());
         BlocklyLogger.ExitScope(logger);

@@ -27,7 +27,7 @@ namespace Varwin
             Collection.Get(688).Activate();
             logger.Log("H?MYvlbN+%Q@/z8H6yHZ");
             //Вызвать функцию Работает набор Переместиться на Переместиться _1
-            ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(687));
+            Collection.Get(2).TeleportToObject(Collection.Get(687));
             logger.Log("jMrg=HQ_MSo_3-j-/)mZ");
             //Вызвать функцию 5_Переключить_положение_кушетка.Метод
             yield return StartCoroutine(mozhno_ubrat_3_etazh2());
@@ -48,7 +48,7 @@ namespace Varwin
             Collection.Get(398).Activate();
             logger.Log("f`+MvGl^a1-(Ksi*,:4h");
             //Вызвать функцию Work Набор Переместиться на Переместиться _2
-            ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(397));
+            Collection.Get(2).TeleportToObject(Collection.Get(397));
             logger.Log("8f^u{^aV`2hCrEf~R7)T");
             //Вызвать функцию 5_Переключить_положение_кушетка.Метод
             yield return StartCoroutine(mozhno_ubrat_3_etazh2());
@@ -67,7 +67,7 @@ namespace Varwin
             Collection.Get(398).Activate();
             logger.Log("I)UBh=Uu:IN-)XGBqP5m");
             //Вызвать функцию Work Набор Переместиться на Работает_1
-            ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(397));
+            Collection.Get(2).TeleportToObject(Collection.Get(397));
             logger.Log("sBB^{QU8tBcY]GbUSFo!");
             //Вызвать функцию 5_Переключить_положение_кушетка.Метод
             yield return StartCoroutine(mozhno_ubrat_3_etazh2());
@@ -87,7 +87,7 @@ namespace Varwin
             Collection.Get(401).Activate();
             logger.Log("JQZR`zIF=a`i)Sp!?aof");
             //Вызвать функцию Work Набор Переместиться на Работает_2
-            ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(400));
+            Collection.Get(2).TeleportToObject(Collection.Get(400));
             logger.Log("Gmsgj4(.ii,ey[QVs3K|");
             //Вызвать функцию 5_Переключить_положение_кушетка.Метод
             yield return StartCoroutine(mozhno_ubrat_3_etazh2());
@@ -106,7 +106,7 @@ namespace Varwin
             Collection.Get(404).Activate();
             logger.Log(";B9aVRP=^!H^woTvSD{z");
             //Вызвать функцию Work Набор Переместиться на Работает_3
-            ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(403));
+            Collection.Get(2).TeleportToObject(Collection.Get(403));
             logger.Log("U5aI}ZVro^:%JaH,V9UN");
             //Вызвать функцию 5_Переключить_положение_кушетка.Метод
             yield return StartCoroutine(mozhno_ubrat_3_etazh2());
@@ -125,7 +125,7 @@ namespace Varwin
             Collection.Get(407).Activate();
             logger.Log("|%$c6Y6ZVPSEn9IRs)O%");
             //Вызвать функцию Work Набор Переместиться на Работает_4
-            ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(406));
+            Collection.Get(2).TeleportToObject(Collection.Get(406));
             logger.Log(",bVfvB|+PJR()zqp2:!1");
             //Вызвать функцию 5_Переключить_положение_кушетка.Метод
             yield return StartCoroutine(mozhno_ubrat_3_etazh2());
@@ -144,7 +144,7 @@ namespace Varwin
             Collection.Get(169).Activate();
             logger.Log("VHJuF0v3ux%71]fzt@D|");
             //Вызвать функцию Work Набор Переместиться на Переместиться _3
-            ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(168));
+            Collection.Get(2).TeleportToObject(Collection.Get(168));
             logger.Log("IMj%OQN-MV]@Q#ekgi^e");
             //Вызвать функцию 5_Переключить_положение_кушетка.Метод
             yield return StartCoroutine(mozhno_ubrat_3_etazh2());
@@ -163,7 +163,7 @@ namespace Varwin
             Collection.Get(410).Activate();
             logger.Log("DY3F%,K1HVa[m#LchVnH");
             //Вызвать функцию Work Набор Переместиться на Работает_5
-            ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(409));
+            Collection.Get(2).TeleportToObject(Collection.Get(409));
             logger.Log("NH34e?Yd4/HB$}{yLqb]");
             //Вызвать функцию 5_Переключить_положение_кушетка.Метод
             yield return StartCoroutine(mozhno_ubrat_3_etazh2());
@@ -182,7 +182,7 @@ namespace Varwin
             Collection.Get(413).Activate();
             logger.Log("rg$8v{w-UT_eydMWY|I|");
             //Вызвать функцию Work Набор Переместиться на Работает_6
-            ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(412));
+            Collection.Get(2).TeleportToObject(Collection.Get(412));
             logger.Log("n~6Ni~X}8Ea#Nuy84D(y");
             //Вызвать функцию 5_Переключить_положение_кушетка.Метод
             yield return StartCoroutine(mozhno_ubrat_3_etazh2());
@@ -201,7 +201,7 @@ namespace Varwin
             Collection.Get(416).Activate();
             logger.Log("HUypHkp6W!GJftqS.Dnr");
             //Вызвать функцию Work Набор Переместиться на Работаетсс
-            ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(415));
+            Collection.Get(2).TeleportToObject(Collection.Get(415));
             logger.Log("zd=FQ`])hAq@#/-$;?7D");
             //Вызвать функцию 5_Переключить_положение_кушетка.Метод
             yield return StartCoroutine(mozhno_ubrat_3_etazh2());
@@ -220,7 +220,7 @@ namespace Varwin
             Collection.Get(419).Activate();
             logger.Log(",(`GCJ`;0Ri#)`n#/594");
             //Вызвать функцию Work Набор Переместиться на Работает_7
-            ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(418));
+            Collection.Get(2).TeleportToObject(Collection.Get(418));
             logger.Log("SyaD]PQ|Q47x7x)(dGzJ");
             //Вызвать функцию 5_Переключить_положение_кушетка.Метод
             yield return StartCoroutine(mozhno_ubrat_3_etazh2());
@@ -236,10 +236,10 @@ namespace Varwin
         {
             var logger00108 = BlocklyLogger.EnterScope("=UjDtf@_#pP%x0gUBN;V");
             logger00108.Log("%%%6pKAP65Pfsd*z;f[d");
-            ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(73));
+            Collection.Get(2).TeleportToObject(Collection.Get(73));
             logger00108.Log("3]XJ~rf4:$WBoMxG^D84");
             //Загрузить Коммутатор 11.2.Коммутатор 11.2 (Weled)
-            ((dynamic)Collection.Get(10)).Load();
+            Collection.Get(10).Load();
             BlocklyLogger.ExitScope(logger00108);
             // The switch-panel handlers do no waiting. yield break only makes the method a valid
             // iterator, so it ends on its first step.
@@ -256,10 +256,10 @@ namespace Varwin
             var logger00109 = BlocklyLogger.EnterScope("Lz%g:_vS/67ELPMwX[YX");
             logger00109.Log("!qDV*#v3S8~4kU|GPB[s");
             //Вызвать функцию Щелчок по переключателю Набор Переместиться на Щелчок_по_переключателю _1
-            ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(97));
+            Collection.Get(2).TeleportToObject(Collection.Get(97));
             logger00109.Log("*/OdP^qj~M7hNv(IlAAI");
             //Загрузить Коммутатор.Коммутатор (Weled)
-            ((dynamic)Collection.Get(45)).Load();
+            Collection.Get(45).Load();
             BlocklyLogger.ExitScope(logger00109);
             yield break;
         }
@@ -273,10 +273,10 @@ namespace Varwin
             var logger00110 = BlocklyLogger.EnterScope("n0?)+?7gye-mzB@DQJu{");
             logger00110.Log("tB#]:jHg#bXh7c2PCH^i");
             //Вызвать функцию Щелчок по переключателю Набор Переместиться на Щелчок_по_переключателю _3
-            ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(651));
+            Collection.Get(2).TeleportToObject(Collection.Get(651));
             logger00110.Log("hovflI2Z:ftybPVOBV7$");
             //Загрузить Коммутатор 2.Коммутатор 2 (Weled)
-            ((dynamic)Collection.Get(8)).Load();
+            Collection.Get(8).Load();
             BlocklyLogger.ExitScope(logger00110);
             yield break;
         }
@@ -290,10 +290,10 @@ namespace Varwin
             var logger00111 = BlocklyLogger.EnterScope("a?#})szno4C0cTLIF9,p");
             logger00111.Log("XxA}~yd3h$/zAP?Fw|2p");
             //Вызвать функцию Щелчок по переключателю Набор Переместиться на Щелчок_по_переключателю _6
-            ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(99));
+            Collection.Get(2).TeleportToObject(Collection.Get(99));
             logger00111.Log("VpJ,vC0GoK09?0p3B6{`");
             //Загрузить Коммутатор 4 КОПИЯ.Коммутатор 4 КОПИЯ (Weled)
-            ((dynamic)Collection.Get(47)).Load();
+            Collection.Get(47).Load();
             BlocklyLogger.ExitScope(logger00111);
             yield break;
         }

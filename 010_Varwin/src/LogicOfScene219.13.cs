@@ -21,12 +21,12 @@ public partial class LogicOfScene219 : SceneLogic
 
 logger.Log("=0Nm?+m!,8{FxIw4L1/Z");
             /* Телепортировать на объект */
-            ((dynamic) Collection.Get(2)).TeleportToObject(Collection.Get(95));
+            Collection.Get(2).TeleportToObject(Collection.Get(95));
 // The teleport goes through dynamic dispatch, so a missing TeleportToObject method only fails at
 // runtime, and it throws before Load is reached.
 logger.Log(")xLLR]B`(Cwp:Q==F?eX");
 
-            ((dynamic) Collection.Get(43)).Load();
+            Collection.Get(43).Load();
             // ExitScope is not in a finally block. If either dynamic call throws, the scope opened
             // by EnterScope is never closed.
             BlocklyLogger.ExitScope(logger);
@@ -44,10 +44,10 @@ logger.Log(")xLLR]B`(Cwp:Q==F?eX");
 
 logger.Log("k~wQ9_r|o/}A{So5QG6q");
             /* Телепортировать на объект */
-            ((dynamic) Collection.Get(2)).TeleportToObject(Collection.Get(79));
+            Collection.Get(2).TeleportToObject(Collection.Get(79));
 logger.Log("V{XOWpl3%|UOeoDLMzB[");
 
-            ((dynamic) Collection.Get(27)).Load();
+            Collection.Get(27).Load();
             BlocklyLogger.ExitScope(logger);
             yield break;
     }
@@ -58,10 +58,10 @@ logger.Log("V{XOWpl3%|UOeoDLMzB[");
 
 logger.Log("``]_xYByPo6HNi{t{k;=");
             /* Телепортировать на объект */
-            ((dynamic) Collection.Get(2)).TeleportToObject(Collection.Get(73));
+            Collection.Get(2).TeleportToObject(Collection.Get(73));
 logger.Log("xpx2sK3/c7F0zfLKB5`$");
 
-            ((dynamic) Collection.Get(10)).Load();
+            Collection.Get(10).Load();
             BlocklyLogger.ExitScope(logger);
             yield break;
     }
@@ -89,10 +89,10 @@ logger.Log("O,Xzv65IH5MWzQc]fJV[");
 
 logger.Log("+ueln{VO@]UnC});-@=H");
             /* Телепортировать на объект */
-            ((dynamic) Collection.Get(2)).TeleportToObject(Collection.Get(235));
+            Collection.Get(2).TeleportToObject(Collection.Get(235));
 logger.Log("a.*HPO@epnNDP~4kIKkX");
 
-            ((dynamic) Collection.Get(234)).Load();
+            Collection.Get(234).Load();
             BlocklyLogger.ExitScope(logger);
             yield break;
     }
@@ -103,10 +103,10 @@ logger.Log("a.*HPO@epnNDP~4kIKkX");
 
 logger.Log(":fQ%Z[73)@+`(vxK]~#C");
             /* Телепортировать на объект */
-            ((dynamic) Collection.Get(2)).TeleportToObject(Collection.Get(95));
+            Collection.Get(2).TeleportToObject(Collection.Get(95));
 logger.Log("d8x^bP)FyV41:o;tnX-w");
 
-            ((dynamic) Collection.Get(43)).Load();
+            Collection.Get(43).Load();
             BlocklyLogger.ExitScope(logger);
             yield break;
     }
@@ -117,10 +117,10 @@ logger.Log("d8x^bP)FyV41:o;tnX-w");
 
 logger.Log("~I6Ic8HLlGJ0FIDWa@g2");
             /* Телепортировать на объект */
-            ((dynamic) Collection.Get(2)).TeleportToObject(Collection.Get(83));
+            Collection.Get(2).TeleportToObject(Collection.Get(83));
 logger.Log("36mB~zZEYXJLuQj{z@2l");
 
-            ((dynamic) Collection.Get(31)).Load();
+            Collection.Get(31).Load();
             BlocklyLogger.ExitScope(logger);
             yield break;
     }
@@ -131,10 +131,10 @@ logger.Log("36mB~zZEYXJLuQj{z@2l");
 
 logger.Log("NeTrNZp1BCU2AjBTv9%*");
             /* Телепортировать на объект */
-            ((dynamic) Collection.Get(2)).TeleportToObject(Collection.Get(73));
+            Collection.Get(2).TeleportToObject(Collection.Get(73));
 logger.Log("78EBwUU#|^/@.|:=re9U");
 
-            ((dynamic) Collection.Get(10)).Load();
+            Collection.Get(10).Load();
             BlocklyLogger.ExitScope(logger);
             yield break;
     }
@@ -159,10 +159,10 @@ logger.Log("AZ8c3BIAz//i?CHxDZLG");
 
 logger.Log(":)9|NW`}IwaOawffdNzC");
             /* Телепортировать на объект */
-            ((dynamic) Collection.Get(2)).TeleportToObject(Collection.Get(235));
+            Collection.Get(2).TeleportToObject(Collection.Get(235));
 logger.Log("z{Pxyot9*wK~]/AP}$:2");
 
-            ((dynamic) Collection.Get(234)).Load();
+            Collection.Get(234).Load();
             BlocklyLogger.ExitScope(logger);
             yield break;
     }
@@ -176,10 +176,10 @@ logger.Log("z{Pxyot9*wK~]/AP}$:2");
 
 logger.Log("nCZ,~nzeBLY)1ZtLLWga");
             /* Телепортировать на объект */
-            ((dynamic) Collection.Get(2)).TeleportToObject(Collection.Get(93));
+            Collection.Get(2).TeleportToObject(Collection.Get(93));
 logger.Log("=uMT~l?4|EF%+,V#CIUr");
 
-            ((dynamic) Collection.Get(41)).Load();
+            Collection.Get(41).Load();
             BlocklyLogger.ExitScope(logger);
             yield break;
     }
@@ -194,10 +194,10 @@ logger.Log("=uMT~l?4|EF%+,V#CIUr");
 
 logger.Log("{WVVmnnVbq$En)[ovo5}");
             /* Телепортировать на объект */
-            ((dynamic) Collection.Get(2)).TeleportToObject(Collection.Get(91));
+            Collection.Get(2).TeleportToObject(Collection.Get(91));
 logger.Log("T.EoWlq!aoamY|?Hh3pO");
 
-            ((dynamic) Collection.Get(37)).Load();
+            Collection.Get(37).Load();
             BlocklyLogger.ExitScope(logger);
             yield break;
     }
@@ -208,10 +208,10 @@ logger.Log("T.EoWlq!aoamY|?Hh3pO");
 
 logger.Log("v)?7T@kT%nl^pC!J=oO;");
             /* Телепортировать на объект */
-            ((dynamic) Collection.Get(2)).TeleportToObject(Collection.Get(71));
+            Collection.Get(2).TeleportToObject(Collection.Get(71));
 logger.Log("|SCy,afD9gKgb-a8VWHo");
 
-            ((dynamic) Collection.Get(8)).Load();
+            Collection.Get(8).Load();
             BlocklyLogger.ExitScope(logger);
             yield break;
     }

@@ -34,14 +34,14 @@ namespace Varwin
             logger219133.Log("59-6850fcb048a53");
             #region generated code # 133
             {
-                ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(73));
+                Collection.Get(2).TeleportToObject(Collection.Get(73));
             }
 
             // The load comes after the teleport, so object 2 is already at object 73 when object
             // 10 loads.
             logger219133.Log("59-1ab5daacced585");
             {
-                ((dynamic)Collection.Get(10)).Load();
+                Collection.Get(10).Load();
             }
             #endregion
             BlocklyLogger.ExitScope(logger219133);
@@ -57,12 +57,12 @@ namespace Varwin
             logger219134.Log("59-66716d0249e0e");
             #region generated code # 134
             {
-                ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(93));
+                Collection.Get(2).TeleportToObject(Collection.Get(93));
             }
 
             logger219134.Log("59-3aa2e5fbc3cd70");
             {
-                ((dynamic)Collection.Get(41)).Load();
+                Collection.Get(41).Load();
             }
             #endregion
             BlocklyLogger.ExitScope(logger219134);
@@ -78,12 +78,12 @@ namespace Varwin
             logger219135.Log("59-7d82e78924fa59");
             #region generated code # 135
             {
-                ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(89));
+                Collection.Get(2).TeleportToObject(Collection.Get(89));
             }
 
             logger219135.Log("59-1e7ac9290757ea");
             {
-                ((dynamic)Collection.Get(39)).Load();
+                Collection.Get(39).Load();
             }
             #endregion
             BlocklyLogger.ExitScope(logger219135);
@@ -99,12 +99,12 @@ namespace Varwin
             logger219136.Log("59-3d9f6f73cb44a6");
             #region generated code # 136
             {
-                ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(103));
+                Collection.Get(2).TeleportToObject(Collection.Get(103));
             }
 
             logger219136.Log("59-3bf33820021142");
             {
-                ((dynamic)Collection.Get(51)).Load();
+                Collection.Get(51).Load();
             }
             #endregion
             BlocklyLogger.ExitScope(logger219136);
@@ -121,12 +121,12 @@ namespace Varwin
             logger219137.Log("59-5dd8f69f8e2047");
             #region generated code # 137
             {
-                ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(97));
+                Collection.Get(2).TeleportToObject(Collection.Get(97));
             }
 
             logger219137.Log("59-16518de02993ce");
             {
-                ((dynamic)Collection.Get(45)).Load();
+                Collection.Get(45).Load();
             }
             #endregion
             BlocklyLogger.ExitScope(logger219137);
@@ -142,12 +142,12 @@ namespace Varwin
             logger219138.Log("59-2d11533e52675c");
             #region generated code # 138
             {
-                ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(97));
+                Collection.Get(2).TeleportToObject(Collection.Get(97));
             }
 
             logger219138.Log("59-6b3190bcc4f804");
             {
-                ((dynamic)Collection.Get(45)).Load();
+                Collection.Get(45).Load();
             }
             #endregion
             BlocklyLogger.ExitScope(logger219138);
@@ -163,12 +163,12 @@ namespace Varwin
             logger219139.Log("59-320fec2dd559ed");
             #region generated code # 139
             {
-                ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(95));
+                Collection.Get(2).TeleportToObject(Collection.Get(95));
             }
 
             logger219139.Log("59-2dda593dfb3c38");
             {
-                ((dynamic)Collection.Get(43)).Load();
+                Collection.Get(43).Load();
             }
             #endregion
             BlocklyLogger.ExitScope(logger219139);
@@ -184,12 +184,12 @@ namespace Varwin
             logger219140.Log("59-63f520ccdfc317");
             #region generated code # 140
             {
-                ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(231));
+                Collection.Get(2).TeleportToObject(Collection.Get(231));
             }
 
             logger219140.Log("59-42937fe6a79d5d");
             {
-                ((dynamic)Collection.Get(230)).Load();
+                Collection.Get(230).Load();
             }
             #endregion
             BlocklyLogger.ExitScope(logger219140);
@@ -205,12 +205,12 @@ namespace Varwin
             logger219141.Log("59-7b28162f69bb25");
             #region generated code # 141
             {
-                ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(95));
+                Collection.Get(2).TeleportToObject(Collection.Get(95));
             }
 
             logger219141.Log("59-17a8d20a579968");
             {
-                ((dynamic)Collection.Get(43)).Load();
+                Collection.Get(43).Load();
             }
             #endregion
             BlocklyLogger.ExitScope(logger219141);
@@ -226,12 +226,12 @@ namespace Varwin
             logger219142.Log("59-323afa60931aec");
             #region generated code # 142
             {
-                ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(93));
+                Collection.Get(2).TeleportToObject(Collection.Get(93));
             }
 
             logger219142.Log("59-1d457f13108ffc");
             {
-                ((dynamic)Collection.Get(41)).Load();
+                Collection.Get(41).Load();
             }
             #endregion
             BlocklyLogger.ExitScope(logger219142);
@@ -247,12 +247,12 @@ namespace Varwin
             logger219143.Log("59-6de324bcdd0c18");
             #region generated code # 143
             {
-                ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(95));
+                Collection.Get(2).TeleportToObject(Collection.Get(95));
             }
 
             logger219143.Log("59-1385b7d46da183");
             {
-                ((dynamic)Collection.Get(43)).Load();
+                Collection.Get(43).Load();
             }
             #endregion
             BlocklyLogger.ExitScope(logger219143);

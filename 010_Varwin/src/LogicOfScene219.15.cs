@@ -13,9 +13,9 @@ namespace Varwin
             // between skips ExitScope, because no finally block guards it.
             IBlocklyLogger logger = BlocklyLogger.EnterScope("WCc?`[_`sW0+lo72doaM");
             logger.Log("H~]d}2uktYY`V$Uk44fA");
-            ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(95));
+            Collection.Get(2).TeleportToObject(Collection.Get(95));
             logger.Log("^5ot~ec(uFiURP6mAYfr");
-            ((dynamic)Collection.Get(43)).Load();
+            Collection.Get(43).Load();
             BlocklyLogger.ExitScope(logger);
             // The method is an iterator, so nothing above runs until a caller starts enumerating
             // it. It finishes on the first MoveNext and yields no values.
@@ -30,9 +30,9 @@ namespace Varwin
         {
             IBlocklyLogger logger = BlocklyLogger.EnterScope("upCSYa`kQEZ*8sVyL?yV");
             logger.Log("-B*,Q$=r9VAS8uaP{kP?");
-            ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(195));
+            Collection.Get(2).TeleportToObject(Collection.Get(195));
             logger.Log("lIsse;-5ruT7t1;c))_k");
-            ((dynamic)Collection.Get(194)).Load();
+            Collection.Get(194).Load();
             BlocklyLogger.ExitScope(logger);
             yield break;
         }
@@ -41,9 +41,9 @@ namespace Varwin
         {
             IBlocklyLogger logger = BlocklyLogger.EnterScope("w%4_UL1wX@/=T7z6Gd7+");
             logger.Log("!=57~:7zxi$0GR(CnYDJ");
-            ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(168));
+            Collection.Get(2).TeleportToObject(Collection.Get(168));
             logger.Log("@#8aDKq)PM;+Ef|w0@1(");
-            ((dynamic)Collection.Get(167)).Load();
+            Collection.Get(167).Load();
             BlocklyLogger.ExitScope(logger);
             yield break;
         }
@@ -55,9 +55,9 @@ namespace Varwin
         {
             IBlocklyLogger logger = BlocklyLogger.EnterScope("@#7m:Nlw/po.hllhcRfC");
             logger.Log("]*;,:Y%HvZV1pTMU3lN9");
-            ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(180));
+            Collection.Get(2).TeleportToObject(Collection.Get(180));
             logger.Log("#7R3HTEaMQ(2FvoUq]`6");
-            ((dynamic)Collection.Get(179)).Load();
+            Collection.Get(179).Load();
             BlocklyLogger.ExitScope(logger);
             yield break;
         }
@@ -66,9 +66,9 @@ namespace Varwin
         {
             IBlocklyLogger logger = BlocklyLogger.EnterScope("7kUQ;$igL^9XH9wyVjhb");
             logger.Log(")ZYd3+hoQThXJ-$R%k#h");
-            ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(195));
+            Collection.Get(2).TeleportToObject(Collection.Get(195));
             logger.Log("4O2uv%RK@3,}di-E~a@*");
-            ((dynamic)Collection.Get(194)).Load();
+            Collection.Get(194).Load();
             BlocklyLogger.ExitScope(logger);
             yield break;
         }
@@ -77,9 +77,9 @@ namespace Varwin
         {
             IBlocklyLogger logger = BlocklyLogger.EnterScope("vCT3LT{kQ%w,yXo^V2X}");
             logger.Log("Kde!n;h)vcSs)Xxj%QG}");
-            ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(180));
+            Collection.Get(2).TeleportToObject(Collection.Get(180));
             logger.Log("A}Al}v9zW|x?)38u{A{:");
-            ((dynamic)Collection.Get(179)).Load();
+            Collection.Get(179).Load();
             BlocklyLogger.ExitScope(logger);
             yield break;
         }
@@ -88,9 +88,9 @@ namespace Varwin
         {
             IBlocklyLogger logger = BlocklyLogger.EnterScope("Q4TIdVWd~lM[B{T^-xz/");
             logger.Log("8Fj%#AVe$3pBB`HiaEKW");
-            ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(171));
+            Collection.Get(2).TeleportToObject(Collection.Get(171));
             logger.Log("e5s+]HdiMP4KsvEp#5vp");
-            ((dynamic)Collection.Get(170)).Load();
+            Collection.Get(170).Load();
             BlocklyLogger.ExitScope(logger);
             yield break;
         }
@@ -99,9 +99,9 @@ namespace Varwin
         {
             IBlocklyLogger logger = BlocklyLogger.EnterScope("Y%W%8a;l/GGrLttVsw6i");
             logger.Log("36Qa/?JZDXQyyCJ?GWyv");
-            ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(195));
+            Collection.Get(2).TeleportToObject(Collection.Get(195));
             logger.Log("OHceJrKiY00D_D+tx7N;");
-            ((dynamic)Collection.Get(194)).Load();
+            Collection.Get(194).Load();
             BlocklyLogger.ExitScope(logger);
             yield break;
         }
@@ -115,9 +115,9 @@ namespace Varwin
         {
             IBlocklyLogger logger = BlocklyLogger.EnterScope("Hf_}?Hk4ICH1N76JAGyM");
             logger.Log("mRO-J$vK/AM7cxxDsXxg");
-            ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(163));
+            Collection.Get(2).TeleportToObject(Collection.Get(163));
             logger.Log("/t[GgVoK%?dbxb?)nZo^");
-            ((dynamic)Collection.Get(161)).Load();
+            Collection.Get(161).Load();
             BlocklyLogger.ExitScope(logger);
             yield break;
         }
@@ -126,9 +126,9 @@ namespace Varwin
         {
             IBlocklyLogger logger = BlocklyLogger.EnterScope("Ryw`)%*gEECVS@*UN^f;");
             logger.Log(",*T!IT^D$-n{@0!Y2[?W");
-            ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(195));
+            Collection.Get(2).TeleportToObject(Collection.Get(195));
             logger.Log("k^G+tJDX/vsz8t^(1[Xe");
-            ((dynamic)Collection.Get(194)).Load();
+            Collection.Get(194).Load();
             BlocklyLogger.ExitScope(logger);
             yield break;
         }
@@ -137,9 +137,9 @@ namespace Varwin
         {
             IBlocklyLogger logger = BlocklyLogger.EnterScope("kC[6;+D#^MtjS,q+JM1:");
             logger.Log(")SXD}bFMxxQmO6%[Ls)D");
-            ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(163));
+            Collection.Get(2).TeleportToObject(Collection.Get(163));
             logger.Log("fBZ)sHVPob%@oKXLvsr/");
-            ((dynamic)Collection.Get(161)).Load();
+            Collection.Get(161).Load();
             BlocklyLogger.ExitScope(logger);
             yield break;
         }

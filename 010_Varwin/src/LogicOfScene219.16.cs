@@ -8,9 +8,9 @@ namespace Varwin
             logger.Log("mhC$bS1;wu+4QY{ghpJV");
             // The teleport happens before the panorama load, so the move takes effect before Load
             // is called.
-            ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(186));
+            Collection.Get(2).TeleportToObject(Collection.Get(186));
             logger.Log("QDDs9TgiNiTaehh7:`V_");
-            ((dynamic)Collection.Get(185)).Load();
+            Collection.Get(185).Load();
             BlocklyLogger.ExitScope(logger);
             // No yield happens before this point, so the whole handler runs in the first step of
             // the coroutine.

@@ -12,7 +12,7 @@ namespace Varwin
         {
             var logger = BlocklyLogger.EnterScope("Iu_Bt7881q07Q[q*aFnl");
             logger.Log("B$znLU-Bk`woJHu5VT6)");
-            foreach (dynamic audio in (dynamic) Collection.Get("Varwin.Types.VarwinAudio_5224d1b14af24efa86f01b8fcc1065c3.VarwinAudioWrapper"))
+            foreach (dynamic audio in Collection.Get("Varwin.Types.VarwinAudio_5224d1b14af24efa86f01b8fcc1065c3.VarwinAudioWrapper"))
             {
                 logger.Log("W@=6VBwNr#6IP)Hb!g`b");
                 // The three objects are excluded by id, so any audio source outside 642, 646 and
@@ -32,7 +32,7 @@ namespace Varwin
             logger.Log("XWS}zSnc)xKYIq(i0t@H");
             // The second pass uses the same exclusion test, so it reaches exactly the sources that
             // were just deactivated. It sets their volume to 1 without reactivating them.
-            foreach (dynamic audio in (dynamic) Collection.Get("Varwin.Types.VarwinAudio_5224d1b14af24efa86f01b8fcc1065c3.VarwinAudioWrapper"))
+            foreach (dynamic audio in Collection.Get("Varwin.Types.VarwinAudio_5224d1b14af24efa86f01b8fcc1065c3.VarwinAudioWrapper"))
             {
                 logger.Log("p%^|wOFNS6.H~tGH|:S(");
                 if (VCompare.NotEmpty(VCompare.NotEmpty(VCompare.NotEmpty(VCompare.NotEquals(audio, Collection.Get(642))) && VCompare.NotEmpty(VCompare.NotEquals(audio, Collection.Get(646)))) && VCompare.NotEmpty(VCompare.NotEquals(audio, Collection.Get(644)))))

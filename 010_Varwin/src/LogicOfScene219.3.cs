@@ -25,13 +25,13 @@ namespace Varwin
 
 			// The first step must finish before the second starts: scale by 1.6 over 0.15 s, e.g.
 			// 0.5 becomes 0.8, then move to the fixed 0.3 size over another 0.15 s.
-			yield return StartCoroutine(((dynamic)sender.GetBehaviour<global::Varwin.Core.Behaviours.ConstructorLib.ScaleBehaviour>()).ScaleByAFactorForTime(1.6f, 0.15f));
+			yield return StartCoroutine(sender.GetBehaviour<global::Varwin.Core.Behaviours.ConstructorLib.ScaleBehaviour>().ScaleByAFactorForTime(1.6f, 0.15f));
 
 			__localLogger.Log("R(3JSMND.SI~M+H%IA2S");
 
 			// The end size is absolute, so the result is 0.3 on each axis whatever the size was
 			// before the touch.
-			yield return StartCoroutine(((dynamic)sender.GetBehaviour<global::Varwin.Core.Behaviours.ConstructorLib.ScaleBehaviour>()).ScaleUpToForTime(global::Varwin.DynamicCast.ConvertToVector3(0.3, 0.3, 0.3), 0.15f));
+			yield return StartCoroutine(sender.GetBehaviour<global::Varwin.Core.Behaviours.ConstructorLib.ScaleBehaviour>().ScaleUpToForTime(global::Varwin.DynamicCast.ConvertToVector3(0.3, 0.3, 0.3), 0.15f));
 
 			BlocklyLogger.ExitScope(__localLogger);
 		}

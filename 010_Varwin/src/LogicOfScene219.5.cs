@@ -33,7 +33,7 @@ namespace Varwin
         {
             IBlocklyLogger logger = BlocklyLogger.EnterScope("i+H^Ima0-[q7=/p.$rV:");
             logger.Log("tFl(y#vaLt]C,*AbC0@K");
-            mozhno.Value = (object)false;
+            mozhno.Value = false;
             logger.Log("42(cL``ZErd,([|{syWi");
             Collection.Get(15).Deactivate();
             logger.Log("Y,eLV^@0HVBR@n::e3F8");
@@ -43,9 +43,9 @@ namespace Varwin
             logger.Log("$fZuR%2kDn+Mt.dy[D8;");
             // Two 0.1-second scales make a pulse: up to 0.3 on every axis, then back down to
             // 0.07907723; each is awaited so the next starts only after the previous finishes.
-            yield return StartCoroutine(Collection.Get(13).GetBehaviour<Varwin.Core.Behaviours.ConstructorLib.ScaleBehaviour>().ScaleUpToForTime(DynamicCast.ConvertToVector3((object)0.3, (object)0.3, (object)0.3), 0.1f));
+            yield return StartCoroutine(Collection.Get(13).GetBehaviour<Varwin.Core.Behaviours.ConstructorLib.ScaleBehaviour>().ScaleUpToForTime(DynamicCast.ConvertToVector3(0.3, 0.3, 0.3), 0.1f));
             logger.Log("tc;0kz4ANWL,.j1!X.j;");
-            yield return StartCoroutine(Collection.Get(13).GetBehaviour<Varwin.Core.Behaviours.ConstructorLib.ScaleBehaviour>().ScaleUpToForTime(DynamicCast.ConvertToVector3((object)0.07907723, (object)0.07907723, (object)0.07907723), 0.1f));
+            yield return StartCoroutine(Collection.Get(13).GetBehaviour<Varwin.Core.Behaviours.ConstructorLib.ScaleBehaviour>().ScaleUpToForTime(DynamicCast.ConvertToVector3(0.07907723, 0.07907723, 0.07907723), 0.1f));
             logger.Log("twX6KI${:F1hf$cCS,{f");
             // Object 13 is hidden only after both scale steps complete, so the pulse stays
             // visible.
@@ -61,7 +61,7 @@ namespace Varwin
                 logger.Log("[zd-o*d@u!bAgr%M+qp_");
                 // Realtime wait, so the 0.1-second gap between loads does not depend on the time
                 // scale.
-                yield return new UnityEngine.WaitForSecondsRealtime(DynamicCast.ConvertToFloat((object)0.1f));
+                yield return new UnityEngine.WaitForSecondsRealtime(DynamicCast.ConvertToFloat(0.1f));
             }
             logger.Log("_HLLujq}_dGm|i=7;*Y|");
             yield return StartCoroutine(nazad());
@@ -76,7 +76,7 @@ namespace Varwin
         {
             IBlocklyLogger logger = BlocklyLogger.EnterScope("w(ePCNDordAP.rnuRGIs");
             logger.Log("K1H,2H0g3[Agw[{i`_zY");
-            mozhno.Value = (object)false;
+            mozhno.Value = false;
             logger.Log("lZZ91w8+H6TngE8TC/oZ");
             Collection.Get(13).Deactivate();
             logger.Log("odt^U?xVkOf(BB1i_Qn^");
@@ -84,23 +84,23 @@ namespace Varwin
             logger.Log("D/7^=`cB~_pK[4pjbx4M");
             Collection.Get(19).Deactivate();
             logger.Log("*(Nb(7HJ$VnP+U-`I}}H");
-            yield return StartCoroutine(sender.GetBehaviour<Varwin.Core.Behaviours.ConstructorLib.ScaleBehaviour>().ScaleUpToForTime(DynamicCast.ConvertToVector3((object)0.3, (object)0.3, (object)0.3), 0.1f));
+            yield return StartCoroutine(sender.GetBehaviour<Varwin.Core.Behaviours.ConstructorLib.ScaleBehaviour>().ScaleUpToForTime(DynamicCast.ConvertToVector3(0.3, 0.3, 0.3), 0.1f));
             logger.Log("0:{hl#Aiei+#=n+kThlj");
-            yield return StartCoroutine(sender.GetBehaviour<Varwin.Core.Behaviours.ConstructorLib.ScaleBehaviour>().ScaleUpToForTime(DynamicCast.ConvertToVector3((object)0.07907723, (object)0.07907723, (object)0.07907723), 0.1f));
+            yield return StartCoroutine(sender.GetBehaviour<Varwin.Core.Behaviours.ConstructorLib.ScaleBehaviour>().ScaleUpToForTime(DynamicCast.ConvertToVector3(0.07907723, 0.07907723, 0.07907723), 0.1f));
             logger.Log("m*;^V:#)*jXXYU@WJpfp");
             sender.Deactivate();
             logger.Log("yh=KGnEMw.l=/j[Q.8,8");
             Collection.Get(238).Activate();
             logger.Log("WbmaDX70)PmO}(+M8O:_");
             // Object 238 is set to 0.3 on every axis right after it is shown.
-            Collection.Get(238).GetBehaviour<Varwin.Core.Behaviours.ConstructorLib.ScaleBehaviour>().SetScale(DynamicCast.ConvertToVector3((object)0.3, (object)0.3, (object)0.3));
+            Collection.Get(238).GetBehaviour<Varwin.Core.Behaviours.ConstructorLib.ScaleBehaviour>().SetScale(DynamicCast.ConvertToVector3(0.3, 0.3, 0.3));
             logger.Log(";(4l.$i,hq#a%IWmE}DO");
             foreach (dynamic item in v_2e_pan.Value)
             {
                 logger.Log("gq11OA^D;bY#SUi6+wB#");
                 item.Load();
                 logger.Log("c_*BhCG/7jO2V15EiqK#");
-                yield return new UnityEngine.WaitForSecondsRealtime(DynamicCast.ConvertToFloat((object)0.1f));
+                yield return new UnityEngine.WaitForSecondsRealtime(DynamicCast.ConvertToFloat(0.1f));
             }
             logger.Log("S)mbgOPt*6nY9DNw7h_I");
             yield return StartCoroutine(nazad());

@@ -34,7 +34,7 @@ namespace Varwin
             // has no TeleportToObject member taking this argument, a RuntimeBinderException is
             // thrown there and the floor step never starts.
             logger.Log("Aj~M#ve_dmRQt/cW2pv$");
-            ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(81));
+            Collection.Get(2).TeleportToObject(Collection.Get(81));
             logger.Log("(Nnu]rS`0m`5Z:biF9Vd");
             // The handler waits for the whole floor step to finish. Exiting the logger scope
             // happens only after that, so if the step is stopped or throws, the scope is never
@@ -50,7 +50,7 @@ namespace Varwin
             logger.Log("C7i6USDdz^~LUl`[AW4k");
             Collection.Get(187).Activate();
             logger.Log("E?7.i{3,A1?rXoB)Z:]Y");
-            ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(186));
+            Collection.Get(2).TeleportToObject(Collection.Get(186));
             logger.Log("2@+``*lKI;zWmT}o4E_1");
             yield return base.StartCoroutine(mozhno_ubrat_1_etazh());
             BlocklyLogger.ExitScope(logger);
@@ -62,7 +62,7 @@ namespace Varwin
             logger.Log("2zrAmWiJ+++EHE9^qIW2");
             Collection.Get(111).Activate();
             logger.Log("?ZPp}M~!7NF,!5Bf]Ch?");
-            ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(83));
+            Collection.Get(2).TeleportToObject(Collection.Get(83));
             logger.Log("o9U(24.wjTCYnKVZpLO,");
             yield return base.StartCoroutine(mozhno_ubrat_1_etazh());
             BlocklyLogger.ExitScope(logger);
@@ -74,7 +74,7 @@ namespace Varwin
             logger.Log("?+k{[8.;994gnt-rKlhW");
             Collection.Get(113).Activate();
             logger.Log("m7:*Pc+6[F~L~3h-Xp6s");
-            ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(85));
+            Collection.Get(2).TeleportToObject(Collection.Get(85));
             logger.Log("N]Gxwcr0LDc:#XWmmNwb");
             yield return base.StartCoroutine(mozhno_ubrat_1_etazh());
             BlocklyLogger.ExitScope(logger);
@@ -86,7 +86,7 @@ namespace Varwin
             logger.Log("6IOfJNNZ$h|?Gc5?v=$/");
             Collection.Get(115).Activate();
             logger.Log("}q4,sLWqq~~^-c;[0R]+");
-            ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(87));
+            Collection.Get(2).TeleportToObject(Collection.Get(87));
             logger.Log("/#`Q2])ESVBk7VKRQNF{");
             yield return base.StartCoroutine(mozhno_ubrat_1_etazh());
             BlocklyLogger.ExitScope(logger);
@@ -98,7 +98,7 @@ namespace Varwin
             logger.Log("#,($b=y5/*J8ojAPJMM:");
             Collection.Get(119).Activate();
             logger.Log("RMq*HnSUhIpGh,E*HYaC");
-            ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(91));
+            Collection.Get(2).TeleportToObject(Collection.Get(91));
             logger.Log("i`f,ql9$1X5L+g-x:8%!");
             yield return base.StartCoroutine(mozhno_ubrat_1_etazh());
             BlocklyLogger.ExitScope(logger);
@@ -110,7 +110,7 @@ namespace Varwin
             logger.Log("AG/nq+zA4^-Fi;Annx|o");
             Collection.Get(117).Activate();
             logger.Log("K%)zwWll(55@6s#(fdyO");
-            ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(89));
+            Collection.Get(2).TeleportToObject(Collection.Get(89));
             logger.Log(",?ycrMU[mtVxhU(2FNe$");
             yield return base.StartCoroutine(mozhno_ubrat_1_etazh());
             BlocklyLogger.ExitScope(logger);
@@ -122,7 +122,7 @@ namespace Varwin
             logger.Log("(QS9$Gm0#46+rm{AO^Xw");
             Collection.Get(131).Activate();
             logger.Log("T)au-*%:l}7!^DoQ0xW.");
-            ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(103));
+            Collection.Get(2).TeleportToObject(Collection.Get(103));
             logger.Log("mH)^X2@pXbkQWpc^07et");
             yield return base.StartCoroutine(mozhno_ubrat_1_etazh());
             BlocklyLogger.ExitScope(logger);
@@ -134,7 +134,7 @@ namespace Varwin
             logger.Log("-y/.%saU?qhpewNBx[YY");
             Collection.Get(129).Activate();
             logger.Log("4a=4%f[%{t+{?aMR~]BA");
-            ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(101));
+            Collection.Get(2).TeleportToObject(Collection.Get(101));
             logger.Log("P@#1gcP$L]s.=u!X]KC(");
             yield return base.StartCoroutine(mozhno_ubrat_1_etazh());
             BlocklyLogger.ExitScope(logger);
@@ -148,7 +148,7 @@ namespace Varwin
             // example, 232 and 231 differ by 1, not 28, so no number can be derived from another.
             Collection.Get(232).Activate();
             logger.Log("Jgo]rg`=1Sl!sh+yOP+q");
-            ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(231));
+            Collection.Get(2).TeleportToObject(Collection.Get(231));
             logger.Log("TVOmXT-dC=`{,k/)wTN(");
             yield return base.StartCoroutine(mozhno_ubrat_1_etazh());
             BlocklyLogger.ExitScope(logger);
@@ -160,7 +160,7 @@ namespace Varwin
             logger.Log(".SE5g$i]COe)..|somTi");
             Collection.Get(236).Activate();
             logger.Log("^7N^ogocPA0V%tnT)vCI");
-            ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(235));
+            Collection.Get(2).TeleportToObject(Collection.Get(235));
             logger.Log("V##$5Y;_]cWh-*{s@M*{");
             yield return base.StartCoroutine(mozhno_ubrat_1_etazh());
             BlocklyLogger.ExitScope(logger);
@@ -191,7 +191,7 @@ namespace Varwin
             logger.Log("oPi4M];]|Y7z)SA004V8");
             // The choice must be stored before vklyuchit starts, because it is set here and not
             // passed to the coroutine.
-            kakoe_vosproizvesti.Value = (object)Collection.Get(197);
+            kakoe_vosproizvesti.Value = Collection.Get(197);
             logger.Log("wkc7?B/}fPN0POl0:nWK");
             // This waits for vklyuchit to finish, so the logger scope stays open for its whole
             // run.
@@ -208,7 +208,7 @@ namespace Varwin
             logger.Log("ZO_},@azda=1_|B:V)O=");
             Collection.Get(175).Activate();
             logger.Log("j:t,101s=_oI5Xhc]-lf");
-            ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(174));
+            Collection.Get(2).TeleportToObject(Collection.Get(174));
             logger.Log("n5SEnN^Pz!r8?/9-)Ir~");
             // This runs the floor-two step, unlike handlers 32 to 42, which run the floor-one
             // step.
@@ -224,7 +224,7 @@ namespace Varwin
             // handler 49 uses the same kind of pair, 671 and 670.
             Collection.Get(675).Activate();
             logger.Log("{jltmC@9MR,*#oFtXCL?");
-            ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(674));
+            Collection.Get(2).TeleportToObject(Collection.Get(674));
             logger.Log("exqDk%6nZO6ISSFF,|!F");
             yield return base.StartCoroutine(mozhno_ubrat_2_etazh());
             BlocklyLogger.ExitScope(logger);
@@ -236,7 +236,7 @@ namespace Varwin
             logger.Log("/k}96v14Ws9_2|-u3g).");
             // This overwrites any earlier choice. Whichever of handlers 44, 47 or 50 ran last
             // decides the value.
-            kakoe_vosproizvesti.Value = (object)Collection.Get(203);
+            kakoe_vosproizvesti.Value = Collection.Get(203);
             logger.Log("mw0wJn83SS-8.Q@GOMx~");
             yield return base.StartCoroutine(vklyuchit());
             BlocklyLogger.ExitScope(logger);
@@ -248,7 +248,7 @@ namespace Varwin
             logger.Log("H=6Zr?+OWo}mz:!`)k]a");
             Collection.Get(166).Activate();
             logger.Log("%E*@Jy2:WIxo]U{zsM{U");
-            ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(165));
+            Collection.Get(2).TeleportToObject(Collection.Get(165));
             logger.Log("F,~DXPEcO:~_JiZkUNyk");
             yield return base.StartCoroutine(mozhno_ubrat_2_etazh());
             BlocklyLogger.ExitScope(logger);
@@ -260,7 +260,7 @@ namespace Varwin
             logger.Log("7-$#/7G:J=Srtmf}k~PT");
             Collection.Get(671).Activate();
             logger.Log("RD:TV*aa4ll)pg@]isSj");
-            ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(670));
+            Collection.Get(2).TeleportToObject(Collection.Get(670));
             logger.Log("WbUX^:acl_Vo1OdpETJ*");
             yield return base.StartCoroutine(mozhno_ubrat_2_etazh());
             BlocklyLogger.ExitScope(logger);
@@ -271,7 +271,7 @@ namespace Varwin
             IBlocklyLogger logger = BlocklyLogger.EnterScope("$!X}`TJ6e#B`3XV1O-T?");
             logger.Log("ICbmCwBMN9*wJ./OMvt|");
             // The assignment happens before vklyuchit starts, as in handlers 44 and 47.
-            kakoe_vosproizvesti.Value = (object)Collection.Get(206);
+            kakoe_vosproizvesti.Value = Collection.Get(206);
             logger.Log("B]$u?GXC=yj_u$,w=25V");
             yield return base.StartCoroutine(vklyuchit());
             BlocklyLogger.ExitScope(logger);

@@ -46,7 +46,7 @@ namespace Varwin
             IBlocklyLogger logger = BlocklyLogger.EnterScope("0?w;xoJyOA7A#uOi?`3e");
 
             logger.Log("-4jte^0IWdAXAn@Q;~xl");
-            ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(71));
+            Collection.Get(2).TeleportToObject(Collection.Get(71));
             ;
 
 
@@ -55,7 +55,7 @@ namespace Varwin
             // The teleport comes first so the player is at the set point before the next scene
             // starts to load.
             logger.Log("]HLY2fJ|,~=!^^fX_l17");
-            ((dynamic)Collection.Get(8)).Load();
+            Collection.Get(8).Load();
             ;
 
 
@@ -70,14 +70,14 @@ namespace Varwin
             IBlocklyLogger logger = BlocklyLogger.EnterScope("a6=K[=qb~MlUsV.g/P5f");
 
             logger.Log("fglUTs2;TU44F3Nv2)rd");
-            ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(77));
+            Collection.Get(2).TeleportToObject(Collection.Get(77));
             ;
 
 
 
 
             logger.Log("iY0rHb$))^B6^T68!LV]");
-            ((dynamic)Collection.Get(12)).Load();
+            Collection.Get(12).Load();
             ;
 
 
@@ -90,14 +90,14 @@ namespace Varwin
             IBlocklyLogger logger = BlocklyLogger.EnterScope("WDa4wJkuJTF3W|W3St=q");
 
             logger.Log("3@$!W4|F+_R=DX1~!L*@");
-            ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(99));
+            Collection.Get(2).TeleportToObject(Collection.Get(99));
             ;
 
 
 
 
             logger.Log("-V,RC)Y(-Uh[ULjYI`3C");
-            ((dynamic)Collection.Get(47)).Load();
+            Collection.Get(47).Load();
             ;
 
 
@@ -110,14 +110,14 @@ namespace Varwin
             IBlocklyLogger logger = BlocklyLogger.EnterScope("@):seMWQ5~[HEk7LC,5y");
 
             logger.Log("ph0ciP@hN6H|up6ys=vI");
-            ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(85));
+            Collection.Get(2).TeleportToObject(Collection.Get(85));
             ;
 
 
 
 
             logger.Log("+)kFBm0Zc@5RNfp9c+:f");
-            ((dynamic)Collection.Get(33)).Load();
+            Collection.Get(33).Load();
             ;
 
 
@@ -130,14 +130,14 @@ namespace Varwin
             IBlocklyLogger logger = BlocklyLogger.EnterScope("S3}qikf)a`v!T+/j)#,j");
 
             logger.Log("L;~{tP8Npp,LXQ?Fl,`S");
-            ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(101));
+            Collection.Get(2).TeleportToObject(Collection.Get(101));
             ;
 
 
 
 
             logger.Log("b0/t{ui}zNr~LY:hN1-;");
-            ((dynamic)Collection.Get(49)).Load();
+            Collection.Get(49).Load();
             ;
 
 
@@ -150,14 +150,14 @@ namespace Varwin
             IBlocklyLogger logger = BlocklyLogger.EnterScope("E#-10(]xGm.u(p9b|^K,");
 
             logger.Log("gz^Zon(]JdcrSH/w_f*g");
-            ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(227));
+            Collection.Get(2).TeleportToObject(Collection.Get(227));
             ;
 
 
 
 
             logger.Log("dBc0)#RtSJanXb5Yu+[S");
-            ((dynamic)Collection.Get(53)).Load();
+            Collection.Get(53).Load();
             ;
 
 
@@ -189,14 +189,14 @@ namespace Varwin
             IBlocklyLogger logger = BlocklyLogger.EnterScope("Z)`COv=:-YQCNSBR)yem");
 
             logger.Log("3`C~kRU(CT/x4(5szvSR");
-            ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(93));
+            Collection.Get(2).TeleportToObject(Collection.Get(93));
             ;
 
 
 
 
             logger.Log("~eIm)!!_~Z$X)De!gqym");
-            ((dynamic)Collection.Get(41)).Load();
+            Collection.Get(41).Load();
             ;
 
 
@@ -209,14 +209,14 @@ namespace Varwin
             IBlocklyLogger logger = BlocklyLogger.EnterScope("XE=Hg}BG%.v_5W;+[EL]");
 
             logger.Log("eHv^djY[w*z4|vS$VL{N");
-            ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(79));
+            Collection.Get(2).TeleportToObject(Collection.Get(79));
             ;
 
 
 
 
             logger.Log("KLC]:(#UICJc9?G!aQM6");
-            ((dynamic)Collection.Get(27)).Load();
+            Collection.Get(27).Load();
             ;
 
 
@@ -229,14 +229,14 @@ namespace Varwin
             IBlocklyLogger logger = BlocklyLogger.EnterScope("A9/V^jffV)cCJ2z}9GFe");
 
             logger.Log("?PHZa9I{UdyXSOV6KEGb");
-            ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(73));
+            Collection.Get(2).TeleportToObject(Collection.Get(73));
             ;
 
 
 
 
             logger.Log("8_klQTz[!ZDB*g(23:(;");
-            ((dynamic)Collection.Get(10)).Load();
+            Collection.Get(10).Load();
             ;
 
 
@@ -272,14 +272,14 @@ namespace Varwin
             IBlocklyLogger logger = BlocklyLogger.EnterScope("6.=K)wn9[,ML{H+_+Heb");
 
             logger.Log("4aiLW9|Vhotfm)8vd_3%");
-            ((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(77));
+            Collection.Get(2).TeleportToObject(Collection.Get(77));
             ;
 
 
 
 
             logger.Log("UsgwFw!JA712N_xri6K{");
-            ((dynamic)Collection.Get(12)).Load();
+            Collection.Get(12).Load();
             ;
 
 

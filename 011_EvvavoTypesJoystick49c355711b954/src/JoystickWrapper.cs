@@ -30,12 +30,11 @@ namespace Evvavo.Types.Joystick_49c355711b954676a520a8ed0d16fea3
             // another type.
             JoystickObject = (Joystick)EvvavoObjectDescriptor.GetComponentInChildren<VarwinObject>(true);
             // Components are looked up by their indexed name; if no entry matches, FirstOrDefault
-            // yields null and the ?. leaves the field null rather than throwing. The casts go
-            // through object first.
-            HighlightComponent = (HighlightOverrider)(object)EvvavoObjectDescriptor.Components.FirstOrDefault(x => x.Name == "HighlightOverrider_0") ?.Component;
-            PrimaryGrabable = (GrabableObject)(object)EvvavoObjectDescriptor.Components.FirstOrDefault(x => x.Name == "GrabableObject_0") ?.Component;
-            SecondaryGrabable = (GrabableObject)(object)EvvavoObjectDescriptor.Components.FirstOrDefault(x => x.Name == "GrabableObject_1") ?.Component;
-            LeverColorChanger = (MaterialColorChanger)(object)EvvavoObjectDescriptor.Components.FirstOrDefault(x => x.Name == "MaterialColorChanger_0") ?.Component;
+            // yields null and the ?. leaves the field null rather than throwing.
+            HighlightComponent = (HighlightOverrider)EvvavoObjectDescriptor.Components.FirstOrDefault(x => x.Name == "HighlightOverrider_0") ?.Component;
+            PrimaryGrabable = (GrabableObject)EvvavoObjectDescriptor.Components.FirstOrDefault(x => x.Name == "GrabableObject_0") ?.Component;
+            SecondaryGrabable = (GrabableObject)EvvavoObjectDescriptor.Components.FirstOrDefault(x => x.Name == "GrabableObject_1") ?.Component;
+            LeverColorChanger = (MaterialColorChanger)EvvavoObjectDescriptor.Components.FirstOrDefault(x => x.Name == "MaterialColorChanger_0") ?.Component;
         }
 
         /// <summary>
