@@ -8,13 +8,13 @@ namespace Varwin
 {
     public partial class LogicOfScene90 : SceneLogic
     {
-        public IEnumerator Initialize()
+        public IEnumerator ControlLoop()
         {
             IBlocklyLogger scope = BlocklyLogger.EnterScope("{6oc~5y_wSi8h5f*N#d)");
             scope.Log("j+o[qiJ7QfL!DM`5ixr(");
             while (true)
             {
-                // Lift speed is scaled before the offset, so up at 0 gives 9, the speed On_start
+                // Lift speed is scaled before the offset, so up at 0 gives 9, the speed SetStopXFromForwardBack
                 // holds, and up at -1 gives 1.
                 scope.Log("498l=T$mFc3Nz#lm{C%~");
                 Collection.Get(258).Speed_to_up = VMath.Sum(VMath.Multiply(up.Value, 8), 9);

@@ -17,7 +17,7 @@ namespace Varwin
         /// Runs as a coroutine forever; each pass ends with yield return null, so the value moves
         /// at most 0.1 per frame, taking about ten frames to go between 0 and -1.
         /// </summary>
-        IEnumerator Method_0119c871de1f42fea435dac5ab8c2b61(){
+        IEnumerator RampTiltLeft(){
         IBlocklyLogger blocklyLogger = BlocklyLogger.EnterScope("1x6eR6/$eS(q;lCQPrCu");
         blocklyLogger.Log("ygQ!u0Y{|?9v;q?53/|l");
         while(true){

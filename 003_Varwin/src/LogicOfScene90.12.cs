@@ -12,7 +12,7 @@ namespace Varwin
         /// Runs once per frame for the whole scene: each pass applies the current tilt, nudges the
         /// stored angle by 0.5 degrees, then yields until the next frame.
         /// </summary>
-        private IEnumerator Main()
+        private IEnumerator PitchCraft()
         {
             var BLOCK1_TRACE = BlocklyLogger.EnterScope("0|T}#8l,|;Z=LGl{ng+[");
             BLOCK1_TRACE.Log("R!WWmTI=eXC*,LIlYy=e");

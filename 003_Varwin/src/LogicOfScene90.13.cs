@@ -14,7 +14,7 @@ namespace Varwin
         /// <summary>
         /// Runs as a coroutine for the scene's lifetime; the loop never exits, one step per frame.
         /// </summary>
-        private IEnumerator Start()
+        private IEnumerator RampTiltRight()
         {
             IBlocklyLogger blocklyLogger = BlocklyLogger.EnterScope("Vt?=d6;G5tnT/a^SW(Z,"); blocklyLogger.Log("r.A/|KHxgb/1At9fv_TS");
             while (true)

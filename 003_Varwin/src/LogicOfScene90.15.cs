@@ -9,7 +9,7 @@ namespace Varwin
 		/// Runs for the life of the scene, one step per frame. Offset moves 0.1 per frame toward -1
 		/// while the switch is on and toward 0 while off.
 		/// </summary>
-		private IEnumerator UpdateVerticalOffset()
+		private IEnumerator RampTurnRight()
 		{
 			IBlocklyLogger blocklyLogger;
 			blocklyLogger = BlocklyLogger.EnterScope("du?e|VOF#Z(5j|yRHHl@");

@@ -20,7 +20,7 @@ namespace Varwin
         /// <summary>
         /// Coroutine that runs for the life of the scene, doing at most one 0.1 step per frame.
         /// </summary>
-        private IEnumerator Update()
+        private IEnumerator RampTurnLeft()
         {
             IBlocklyLogger logger = BlocklyLogger.EnterScope("HF_$.h;fa(~rcW.r97KB");
             logger.Log("8uTeZ3EKR^]QGy~0LW.A");

@@ -213,28 +213,28 @@ namespace Varwin
             povorot_po_z.ValueChanged += OnValueChanged__povorot_po_z;
             // Coroutines are started in this order, but each one runs on its own, so none of them
             // can rely on another having finished first.
-            StartCoroutine(__Start__onStart());
-            StartCoroutine(bw());
-            StartCoroutine(bx());
-            StartCoroutine(bz());
-            StartCoroutine(__Coroutine_0__Start__onStart());
-            StartCoroutine(cb());
-            StartCoroutine(cc());
-            StartCoroutine(EventListenerOfImgImgImgScene87ImageResourceсс63bcfa667b11433b83cf4bf9062a1cfb(null, null));
-            StartCoroutine(PObjectAstronautDrnmQSdrnmQ_PointerClickEventListener(null, null));
-            StartCoroutine(On_start());
-            StartCoroutine(Callback_Init());
-            StartCoroutine(ch());
-            StartCoroutine(ci());
-            StartCoroutine(cj());
-            StartCoroutine(ck());
-            StartCoroutine(Initialize());
-            StartCoroutine(Method_0119c871de1f42fea435dac5ab8c2b61());
-            StartCoroutine(Main());
-            StartCoroutine(Start());
-            StartCoroutine(cp());
-            StartCoroutine(UpdateVerticalOffset());
-            StartCoroutine(Update());
+            StartCoroutine(RunCountdown());
+            StartCoroutine(HideStartObjects());
+            StartCoroutine(ResetCountdown());
+            StartCoroutine(SwitchOffLights());
+            StartCoroutine(OfferCoinAtFourMarkers());
+            StartCoroutine(BlinkLights());
+            StartCoroutine(ResetControls());
+            StartCoroutine(PinPlayerToCraft());
+            StartCoroutine(StopCraftEveryFrame());
+            StartCoroutine(SetStopXFromForwardBack());
+            StartCoroutine(SetStopZFromTilt());
+            StartCoroutine(RampLiftUp());
+            StartCoroutine(RampLiftDown());
+            StartCoroutine(RampForward());
+            StartCoroutine(RampBack());
+            StartCoroutine(ControlLoop());
+            StartCoroutine(RampTiltLeft());
+            StartCoroutine(PitchCraft());
+            StartCoroutine(RampTiltRight());
+            StartCoroutine(RollCraft());
+            StartCoroutine(RampTurnRight());
+            StartCoroutine(RampTurnLeft());
         }
 
         protected override void Events()
@@ -299,7 +299,7 @@ namespace Varwin
         /// Hides objects 308, 330 and 333 when the scene starts, so they stay out of view until
         /// other logic activates them.
         /// </summary>
-        private System.Collections.IEnumerator bw()
+        private System.Collections.IEnumerator HideStartObjects()
         {
             IBlocklyLogger logger = BlocklyLogger.EnterScope("Sa;7v6t+K[Y-jUPF:v~:");
             logger.Log("CD|Sqsb*Wzr%mMZ~vSOd");

@@ -6,7 +6,7 @@ namespace Varwin
         /// Coroutine that halts the countdown before resetting it, so the value 180 is not
         /// decremented again by anything gated on nachat_taimer.
         /// </summary>
-        private System.Collections.IEnumerator bx()
+        private System.Collections.IEnumerator ResetCountdown()
         {
             IBlocklyLogger logger = BlocklyLogger.EnterScope("pEB/5f,}w:W`g+_}p|kp");
             logger.Log("wFmP(|-WI6}E1aRddKk5");
@@ -20,7 +20,7 @@ namespace Varwin
         /// Turns off every point light of that wrapper type; an empty collection simply skips the
         /// loop.
         /// </summary>
-        private System.Collections.IEnumerator bz()
+        private System.Collections.IEnumerator SwitchOffLights()
         {
             IBlocklyLogger logger = BlocklyLogger.EnterScope("b2Wvlf`|H^-9M*JRN?Cu");
             logger.Log("q/w_~D`rJXGE!9s^Ds=S");
@@ -38,7 +38,7 @@ namespace Varwin
         /// Clears every movement, tilt and rotation value to zero before acting on object 258, so
         /// it starts from a neutral pose.
         /// </summary>
-        private System.Collections.IEnumerator cc()
+        private System.Collections.IEnumerator ResetControls()
         {
             IBlocklyLogger logger = BlocklyLogger.EnterScope("2ed=_vz3DA}rg:L/}GX*");
             logger.Log("W_1xC^_,li=mGO@cWB#m");
@@ -64,7 +64,7 @@ namespace Varwin
             BlocklyLogger.ExitScope(logger);
             yield return null;
         }
-        private System.Collections.IEnumerator ch()
+        private System.Collections.IEnumerator RampLiftUp()
         {
             IBlocklyLogger logger = BlocklyLogger.EnterScope("%oiS|,.*boa{lM/@6Dk{");
             logger.Log("J)nNW(SN]$;w:eWUZ_}X");
@@ -84,28 +84,28 @@ namespace Varwin
                 yield return null;
             }
         }
-        private System.Collections.IEnumerator ci()
+        private System.Collections.IEnumerator RampLiftDown()
         {
-            var stateMachine = new bl(0);
-            stateMachine.za = this;
-            return stateMachine;
-        }
-        private System.Collections.IEnumerator cj()
-        {
-            var stateMachine = new bm(0);
+            var stateMachine = new RampLiftDownLoop(0);
             stateMachine.owner = this;
             return stateMachine;
         }
-        private System.Collections.IEnumerator ck()
+        private System.Collections.IEnumerator RampForward()
         {
-            var stateMachine = new bn(0);
+            var stateMachine = new RampForwardLoop(0);
             stateMachine.owner = this;
             return stateMachine;
         }
-        private System.Collections.IEnumerator cp()
+        private System.Collections.IEnumerator RampBack()
         {
-            var stateMachine = new bs(0);
-            stateMachine.aac = this;
+            var stateMachine = new RampBackLoop(0);
+            stateMachine.owner = this;
+            return stateMachine;
+        }
+        private System.Collections.IEnumerator RollCraft()
+        {
+            var stateMachine = new RollCraftLoop(0);
+            stateMachine.owner = this;
             return stateMachine;
         }
     }

@@ -17,7 +17,7 @@ namespace Varwin
         /// Polls once per real-time second; starts counting only after nachat_taimer becomes
         /// non-empty, so the countdown can be armed later without restarting this coroutine.
         /// </summary>
-        private IEnumerator<object> __Start__onStart() // Генератор таймера
+        private IEnumerator<object> RunCountdown() // Генератор таймера
             {
                 IBlocklyLogger __blocklyLogger__ = BlocklyLogger.EnterScope("aUg]P!7v#Yjq${8NSXEH");
                 __blocklyLogger__.Log("6rLD{gVCIK{acb39aLRn");
@@ -44,7 +44,7 @@ namespace Varwin
                 }
             }
         
-        private IEnumerator<object> __Coroutine_0__Start__onStart() {
+        private IEnumerator<object> OfferCoinAtFourMarkers() {
             IBlocklyLogger varBlocklyLogger = BlocklyLogger.EnterScope("(Hzh]de}baA0m{%gaU)s");
             varBlocklyLogger.Log(".,Ao7~yO:EidPkA1jMuZ");
             while (true) {

@@ -24,7 +24,7 @@ namespace Varwin
 	/// </summary>
 	public partial class LogicOfScene90 : SceneLogic
 	{
-		IEnumerator cb()
+		IEnumerator BlinkLights()
       {
          var Scope = BlocklyLogger.EnterScope("|h]Vb!zA#kzAghY/O9kQ");Scope.Log("R]YIi~K*m0$t*PZXmrX:");
          while (true)
@@ -32,19 +32,19 @@ namespace Varwin
             Scope.Log("BHRw5)USPh?wtsj`-jHx");
             // The collection is queried again on each pass, so lights added or removed between
             // passes are picked up.
-            foreach (var alpha in Collection.Get("Varwin.Types.VPointLight_839a013d495745578bd0763291da6f68.VPointLightWrapper"))
+            foreach (var light in Collection.Get("Varwin.Types.VPointLight_839a013d495745578bd0763291da6f68.VPointLightWrapper"))
             {
                Scope.Log("ONg!2}j5D#WOj%8jF+sV");
-               alpha.IntensityBlockly = 1.5f;
+               light.IntensityBlockly = 1.5f;
             }
             Scope.Log("yjgy%bBEp#R-!0;SaD6k");
             // Real-time wait, so the blink keeps its pace when Time.timeScale is changed or zero.
             yield return new WaitForSecondsRealtime(DynamicCast.ConvertToFloat(0.2f));
             Scope.Log("p0/;uP7V{0x_}0[cG`g3");
-            foreach (var alpha in Collection.Get("Varwin.Types.VPointLight_839a013d495745578bd0763291da6f68.VPointLightWrapper"))
+            foreach (var light in Collection.Get("Varwin.Types.VPointLight_839a013d495745578bd0763291da6f68.VPointLightWrapper"))
             {
                Scope.Log("WJ`(w)E#.yKQ([@@g/h}");
-               alpha.IntensityBlockly = 0;
+               light.IntensityBlockly = 0;
             }
             Scope.Log("8HpnuYju7dvZ|Ef-8oRy");
             yield return new WaitForSecondsRealtime(DynamicCast.ConvertToFloat(0.2f));
@@ -53,7 +53,7 @@ namespace Varwin
             yield return null;
          }
       }
-		public IEnumerator EventListenerOfImgImgImgScene87ImageResourceсс63bcfa667b11433b83cf4bf9062a1cfb(object sender, EventArgs args)
+		public IEnumerator PinPlayerToCraft()
       {
          var Scope = BlocklyLogger.EnterScope("#p$xfIS`wg|Y!$Kab1Rn");Scope.Log("@B||S,*$sI4MpxcQ0tUW");
          while (true)
@@ -71,11 +71,9 @@ namespace Varwin
             yield return null;
          }
       }
-		public IEnumerator PObjectAstronautDrnmQSdrnmQ_PointerClickEventListener(object sender, PointerClickEventArgs args)
+		public IEnumerator StopCraftEveryFrame()
       {
          var Scope = BlocklyLogger.EnterScope("s*#(t4.Mrq,3;`1,m+-$");Scope.Log("hFkHM0(W@d*}%%*Ptr5V");
-         // Each click starts another endless loop, so repeated clicks leave several loops stopping
-         // 258 every frame.
          while (true)
          {
             Scope.Log("I_fbsa/y+2%`C+d]3E{C");

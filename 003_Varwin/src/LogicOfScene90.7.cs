@@ -9,7 +9,7 @@ namespace Varwin
         /// Runs as a coroutine for the life of the scene: the loop never exits and yields once per
         /// frame, so no other script runs in the middle of an iteration.
         /// </summary>
-        IEnumerator<object> On_start()
+        IEnumerator<object> SetStopXFromForwardBack()
         {
             var logger = BlocklyLogger.EnterScope("7iSx)?(6!@CmC$0$;ObM");
             logger.Log("W?@IMwi]$+]]`]XPkOer");

@@ -17,7 +17,7 @@ namespace Varwin
         /// Runs for the life of the scene, one pass per frame, driving object 258 from whether
         /// objects 262 and 272 are in use.
         /// </summary>
-        private IEnumerator Callback_Init()
+        private IEnumerator SetStopZFromTilt()
         {
             var logger = BlocklyLogger.EnterScope(":7Usw:0Bs;w?g;@HO,[q");
             logger.Log("`$Xsn]A5P4ki=B.Y4b4-");

@@ -15,16 +15,16 @@ namespace Varwin
 {
     public partial class LogicOfScene90 : SceneLogic
     {
-        private sealed partial class bl : IEnumerator<object>, IDisposable
+        private sealed partial class RampLiftDownLoop : IEnumerator<object>, IDisposable
         {
-            private int yy;
-            private object yz;
-            public LogicOfScene90 za;
-            private IBlocklyLogger zb;
+            private int state;
+            private object current;
+            public LogicOfScene90 owner;
+            private IBlocklyLogger logger;
             [System.Diagnostics.DebuggerHidden]
-            public bl(int initialState)
+            public RampLiftDownLoop(int initialState)
             {
-                yy = initialState;
+                state = initialState;
             }
             [System.Diagnostics.DebuggerHidden]
             void IDisposable.Dispose()
@@ -32,38 +32,38 @@ namespace Varwin
             }
             bool System.Collections.IEnumerator.MoveNext()
             {
-                int state = yy;
-                LogicOfScene90 logic = za;
-                switch (state)
+                int currentState = state;
+                LogicOfScene90 logic = owner;
+                switch (currentState)
                 {
                     default:
                     return false;
                     case 0:
-                    yy = -1;
-                    zb = Varwin.BlocklyLogger.EnterScope("pi(lwIh;[|!8./^s8^Rm");
-                    zb.Log("9IHDDbWjjQlh.wudFVG*");
+                    state = -1;
+                    logger = Varwin.BlocklyLogger.EnterScope("pi(lwIh;[|!8./^s8^Rm");
+                    logger.Log("9IHDDbWjjQlh.wudFVG*");
                     break;
                     case 1:
-                    yy = -1;
+                    state = -1;
                     break;
                     case 2:
-                    yy = -1;
-                    zb = null;
+                    state = -1;
+                    logger = null;
                     return false;
                 }
-                zb.Log("eq`H1v@IR8/@/Er_;Lgd");
+                logger.Log("eq`H1v@IR8/@/Er_;Lgd");
                 if (VCompare.NotEmpty(VCompare.NotEmpty(logic.DOWN.Value) && VCompare.NotEmpty(VCompare.Greater(logic.up.Value, -1)))) {
-                    zb.Log("V_+;ar?Z!ZNa6b|99~`-");
+                    logger.Log("V_+;ar?Z!ZNa6b|99~`-");
                     logic.up.Value = VMath.Sum(logic.up.Value, -0.1f);
                 }
                 else {
                     if (VCompare.NotEmpty(VCompare.NotEmpty(!VCompare.NotEmpty(logic.DOWN.Value)) && VCompare.NotEmpty(VCompare.Less(logic.up.Value, 0)))) {
-                        zb.Log("P,fH2j6-wRlf/Way/(-/");
+                        logger.Log("P,fH2j6-wRlf/Way/(-/");
                         logic.up.Value = VMath.Sum(logic.up.Value, 0.1f);
                     }
                 }
-                yz = null;
-                yy = 1;
+                current = null;
+                state = 1;
                 return true;
             }
             object IEnumerator<object>.Current
@@ -71,7 +71,7 @@ namespace Varwin
                 [System.Diagnostics.DebuggerHidden]
                 get
                 {
-                    return yz;
+                    return current;
                 }
             }
             [System.Diagnostics.DebuggerHidden]
@@ -84,18 +84,18 @@ namespace Varwin
                 [System.Diagnostics.DebuggerHidden]
                 get
                 {
-                    return yz;
+                    return current;
                 }
             }
         }
-        private sealed class bm : IEnumerator<object>, IDisposable
+        private sealed class RampForwardLoop : IEnumerator<object>, IDisposable
         {
             private int state;
             private object current;
             public LogicOfScene90 owner;
             private IBlocklyLogger logger;
             [System.Diagnostics.DebuggerHidden]
-            public bm(int initialState)
+            public RampForwardLoop(int initialState)
             {
                 this.state = initialState;
             }
@@ -176,14 +176,14 @@ namespace Varwin
                 }
             }
         }
-        private sealed partial class bn : IEnumerator<object>, IDisposable
+        private sealed partial class RampBackLoop : IEnumerator<object>, IDisposable
         {
             private int state;
             private object current;
             public LogicOfScene90 owner;
             private IBlocklyLogger logger;
             [System.Diagnostics.DebuggerHidden]
-            public bn(int initialState)
+            public RampBackLoop(int initialState)
             {
                 this.state = initialState;
             }

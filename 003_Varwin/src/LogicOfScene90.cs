@@ -116,19 +116,19 @@ namespace Varwin
 		/// </summary>
 		private IEnumerator CollisionHandler1(object first, dynamic second)
 		{
-			IBlocklyLogger logger0su = BlocklyLogger.EnterScope( "IF:R/RTX=QG*.dk[NYS2");
-			logger0su.Log("z|%x!R~+XgK4;Y8^9:(+");
-			logger0su.Log("!u0tP*6!1VQ,smr/)H?y");
+			IBlocklyLogger logger = BlocklyLogger.EnterScope( "IF:R/RTX=QG*.dk[NYS2");
+			logger.Log("z|%x!R~+XgK4;Y8^9:(+");
+			logger.Log("!u0tP*6!1VQ,smr/)H?y");
 			// Runs only while object 306 is inactive; while it is active every collision is
 			// ignored.
 			if(VCompare.NotEmpty(!VCompare.NotEmpty(Collection.Get(306).IsActive())))
 			{
-				logger0su.Log("1)To2X$X@j^#*B*BW;vz");
+				logger.Log("1)To2X$X@j^#*B*BW;vz");
 				// Touching object 252 loads the next scene, after one frame of delay from the
 				// yield.
 				if(VCompare.NotEmpty(VCompare.Equals(second, Collection.Get(252))))
 				{
-					logger0su.Log(":Wu]H/9j7e{w7XV.Q92[");
+					logger.Log(":Wu]H/9j7e{w7XV.Q92[");
 					// Yielding here waits one frame before the load, so the logger entry above is
 					// written first.
 					yield return null;
@@ -136,21 +136,21 @@ namespace Varwin
 				}
 				// No else branch links these checks: when the 252 branch runs, the chain below is
 				// still evaluated for the same collision.
-				logger0su.Log("5]~uyV+IZ+(q_bLsyVVP");
+				logger.Log("5]~uyV+IZ+(q_bLsyVVP");
 				// The nested NotEquals checks form an exclusion list: objects 10, 2, 301 and 259
 				// never trigger the teleport.
 				if(VCompare.NotEmpty(VCompare.NotEquals(second, Collection.Get(10))))
 				{
-					logger0su.Log("o8k}F-GG_7]M){SSTsZQ");
+					logger.Log("o8k}F-GG_7]M){SSTsZQ");
 					if(VCompare.NotEmpty(VCompare.NotEquals(second, Collection.Get(2))))
 					{
-						logger0su.Log("I0c=)Uid@W7)?88e_|W?");
+						logger.Log("I0c=)Uid@W7)?88e_|W?");
 						if(VCompare.NotEmpty(VCompare.NotEquals(second, Collection.Get(301))))
 						{
-							logger0su.Log("rqCa~LBdwQj4r@03Vo74");
+							logger.Log("rqCa~LBdwQj4r@03Vo74");
 							if(VCompare.NotEmpty(VCompare.NotEquals(second, Collection.Get(259))))
 							{
-								logger0su.Log("~,%U@kh|[D/e;H#`k:mV");
+								logger.Log("~,%U@kh|[D/e;H#`k:mV");
 								// Any other object that collides sends object 258 back to the
 								// point held by object 334.
 								Collection.Get(258).GetBehaviour<MotionBehaviour>().TeleportTo(Collection.Get(334));
@@ -161,7 +161,7 @@ namespace Varwin
 			}
 			// ExitScope must pair with the EnterScope above, so new early returns should pass
 			// through it.
-			BlocklyLogger.ExitScope(logger0su);
+			BlocklyLogger.ExitScope(logger);
 			yield return true;
 		}
 		/// <summary>
@@ -170,80 +170,80 @@ namespace Varwin
 		/// </summary>
 		private IEnumerator OnObjectUsedHandler1(object hand, Wrapper sender)
 		{
-			IBlocklyLogger logger0sv = BlocklyLogger.EnterScope( "(qk:_em3`/C3f[zAGRzh");
-			logger0sv.Log("s0q4`|{ZPwHgZ5;*HYfj");
+			IBlocklyLogger logger = BlocklyLogger.EnterScope( "(qk:_em3`/C3f[zAGRzh");
+			logger.Log("s0q4`|{ZPwHgZ5;*HYfj");
 			// The activation comes before the deactivation, so the two objects are both active for
 			// a moment, never both hidden.
 			Collection.Get(330).Activate();
-			logger0sv.Log("rNw_0=3xB7j^ngDztXwV");
+			logger.Log("rNw_0=3xB7j^ngDztXwV");
 			Collection.Get(324).Deactivate();
-			BlocklyLogger.ExitScope(logger0sv);
+			BlocklyLogger.ExitScope(logger);
 			yield break;
 		}
 		private IEnumerator OnObjectUsedHandler2(object hand, Wrapper sender)
 		{
 			// Each movement button only raises its flag to true; nothing in these handlers lowers
 			// it, so repeated presses change nothing.
-			IBlocklyLogger logger0sw = BlocklyLogger.EnterScope( "DOu25P?w`x?pLBe93VE$");
-			logger0sw.Log("{cyCHsDw^5/SQfKQJ5*v");
+			IBlocklyLogger logger = BlocklyLogger.EnterScope( "DOu25P?w`x?pLBe93VE$");
+			logger.Log("{cyCHsDw^5/SQfKQJ5*v");
 			UPP.Value = true;
-			BlocklyLogger.ExitScope(logger0sw);
+			BlocklyLogger.ExitScope(logger);
 			yield break;
 		}
 		private IEnumerator OnObjectUsedHandler3(object hand, Wrapper sender)
 		{
-			IBlocklyLogger logger0sx = BlocklyLogger.EnterScope( "Bd:OJ_Qw1-^#/z6RLy9f");
-			logger0sx.Log("5jM84FOXort@H:v-_dEf");
+			IBlocklyLogger logger = BlocklyLogger.EnterScope( "Bd:OJ_Qw1-^#/z6RLy9f");
+			logger.Log("5jM84FOXort@H:v-_dEf");
 			DOWN.Value = true;
-			BlocklyLogger.ExitScope(logger0sx);
+			BlocklyLogger.ExitScope(logger);
 			yield break;
 		}
 		private IEnumerator OnObjectUsedHandler4(object hand, Wrapper sender)
 		{
-			IBlocklyLogger logger0sy = BlocklyLogger.EnterScope( "ss%U2{e]|]pu]bou:8(=");
-			logger0sy.Log("f!0tUgvpN69mAg^zzq=o");
+			IBlocklyLogger logger = BlocklyLogger.EnterScope( "ss%U2{e]|]pu]bou:8(=");
+			logger.Log("f!0tUgvpN69mAg^zzq=o");
 			FORW.Value = true;
-			BlocklyLogger.ExitScope(logger0sy);
+			BlocklyLogger.ExitScope(logger);
 			yield break;
 		}
 		private IEnumerator OnObjectUsedHandler5(object hand, Wrapper sender)
 		{
-			IBlocklyLogger logger0sz = BlocklyLogger.EnterScope( "3KwOh^#NL|4!W|8N:pJw");
-			logger0sz.Log("7b!TL!(gfBPIc1T#GFPN");
+			IBlocklyLogger logger = BlocklyLogger.EnterScope( "3KwOh^#NL|4!W|8N:pJw");
+			logger.Log("7b!TL!(gfBPIc1T#GFPN");
 			BACK.Value = true;
-			BlocklyLogger.ExitScope(logger0sz);
+			BlocklyLogger.ExitScope(logger);
 			yield break;
 		}
 		private IEnumerator OnObjectUsedHandler6(object hand, Wrapper sender)
 		{
-			IBlocklyLogger logger0s10 = BlocklyLogger.EnterScope( "*{jeEWG||5f4l_?,c%fZ");
-			logger0s10.Log("G#=zD4@H~gB1z@8)9UR3");
+			IBlocklyLogger logger = BlocklyLogger.EnterScope( "*{jeEWG||5f4l_?,c%fZ");
+			logger.Log("G#=zD4@H~gB1z@8)9UR3");
 			NAKLVL.Value = true;
-			BlocklyLogger.ExitScope(logger0s10);
+			BlocklyLogger.ExitScope(logger);
 			yield break;
 		}
 		private IEnumerator OnObjectUsedHandler7(object hand, Wrapper sender)
 		{
-			IBlocklyLogger logger0s11 = BlocklyLogger.EnterScope( "MtrXM/:F|?N~tu!=iF1Z");
-			logger0s11.Log("+UjyxO=xk!.}K`Qw_jWf");
+			IBlocklyLogger logger = BlocklyLogger.EnterScope( "MtrXM/:F|?N~tu!=iF1Z");
+			logger.Log("+UjyxO=xk!.}K`Qw_jWf");
 			NAKLVPR.Value = true;
-			BlocklyLogger.ExitScope(logger0s11);
+			BlocklyLogger.ExitScope(logger);
 			yield break;
 		}
 		private IEnumerator OnObjectUsedHandler8(object hand, Wrapper sender)
 		{
-			IBlocklyLogger logger0s12 = BlocklyLogger.EnterScope( "7:9Sl44JD.gs@#@TJm)L");
-			logger0s12.Log("l%SJyD_z69O(HQU+erYW");
+			IBlocklyLogger logger = BlocklyLogger.EnterScope( "7:9Sl44JD.gs@#@TJm)L");
+			logger.Log("l%SJyD_z69O(HQU+erYW");
 			VPPRPOV.Value = true;
-			BlocklyLogger.ExitScope(logger0s12);
+			BlocklyLogger.ExitScope(logger);
 			yield break;
 		}
 		private IEnumerator OnObjectUsedHandler9(object hand, Wrapper sender)
 		{
-			IBlocklyLogger logger0s13 = BlocklyLogger.EnterScope( "Mz(I*Fs(/T7o#tGDWK|O");
-			logger0s13.Log("s#+GNeEn1kZw~afw2Ls:");
+			IBlocklyLogger logger = BlocklyLogger.EnterScope( "Mz(I*Fs(/T7o#tGDWK|O");
+			logger.Log("s#+GNeEn1kZw~afw2Ls:");
 			VLPOV.Value = true;
-			BlocklyLogger.ExitScope(logger0s13);
+			BlocklyLogger.ExitScope(logger);
 			yield break;
 		}
 	}

@@ -24,10 +24,6 @@ namespace Varwin.Public
         public readonly List<ComponentReference> Components = new List<ComponentReference>();
     }
 
-    public class PointerClickEventArgs : EventArgs
-    {
-    }
-
     public class ComponentReference
     {
         public string Name;
