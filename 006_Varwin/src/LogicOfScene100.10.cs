@@ -16,7 +16,7 @@ namespace Varwin
         /// Coroutine that never ends: each pass yields null, so it resumes once per frame and steps
         /// horiz by 0.1 toward 1 while FORW holds, else toward 0.
         /// </summary>
-        public IEnumerator OnCustomEvent()
+        public IEnumerator RampForward()
         {
             var blocklyLogger = BlocklyLogger.EnterScope("[iZW`EKeXEcCD5t8Yq.s");
             blocklyLogger.Log("5[SVs##[7zA}jJi@,R@a");

@@ -14,24 +14,24 @@ namespace Varwin
         /// Coroutine that runs once per frame forever, stepping horiz by 0.1 toward -1 while back
         /// is set and toward 0 otherwise.
         /// </summary>
-        private IEnumerator<object> Begin()
+        private IEnumerator<object> RampBack()
         {
-            IBlocklyLogger _B;
-            _B = BlocklyLogger.EnterScope("[;u)nzXuVMn{HsEd@KZC");
-            _B.Log("P`St@Aw;h*L$2R?ZIy8I");
+            IBlocklyLogger logger;
+            logger = BlocklyLogger.EnterScope("[;u)nzXuVMn{HsEd@KZC");
+            logger.Log("P`St@Aw;h*L$2R?ZIy8I");
             while (true)
             {
-                _B.Log("v]E=ZOX0lovlh}l#fspP");
+                logger.Log("v]E=ZOX0lovlh}l#fspP");
                 // The bound is checked before stepping, so the value can overshoot by up to one
                 // step.
                 if (VCompare.NotEmpty(VCompare.NotEmpty(back.Value) && VCompare.NotEmpty(VCompare.Greater(horiz.Value, -1))))
                 {
-                    _B.Log("c=_g,S78)wBsnGmwL0ul");
+                    logger.Log("c=_g,S78)wBsnGmwL0ul");
                     horiz.Value = ( VMath.Sum( horiz.Value, -0.1f ) );
                 }
                 else if (VCompare.NotEmpty(VCompare.NotEmpty(!VCompare.NotEmpty(back.Value)) && VCompare.NotEmpty(VCompare.Less(horiz.Value, 0))))
                 {
-                    _B.Log("d$%jr%H;3j7Xv{@K%Q7m");
+                    logger.Log("d$%jr%H;3j7Xv{@K%Q7m");
                     horiz.Value = ( VMath.Sum( horiz.Value, 0.1f ) );
                 }
 

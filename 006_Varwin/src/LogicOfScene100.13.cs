@@ -11,7 +11,7 @@ namespace Varwin
 		/// Runs as a coroutine forever, stepping vert once per frame toward 1 while VERTIC is on
 		/// and toward 0 while off.
 		/// </summary>
-		public IEnumerator Test(object OBJECT)
+		public IEnumerator RampTurnRight()
 		{
 			IBlocklyLogger logger = BlocklyLogger.EnterScope("Yvty^V`bqapw9yfX>x<");
 			logger.Log("B{M`m)V0Arih0gc(Q[#a");

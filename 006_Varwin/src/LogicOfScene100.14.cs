@@ -23,7 +23,7 @@ namespace Varwin
         /// Runs forever, moving vert by 0.1 per frame: down toward -1 while NEVERT is not empty, up
         /// toward 0 while it is empty.
         /// </summary>
-        private IEnumerator OnUpdate()
+        private IEnumerator RampTurnLeft()
         {
             IBlocklyLogger blocklyLogger = BlocklyLogger.EnterScope("lJk=h~+;6CIU|oR^(ogv");
             blocklyLogger.Log("oit#%aLm{e/ToWf@vPgF");
@@ -60,11 +60,11 @@ namespace Varwin
         #endregion
         
         #region MainGraph
-        private IEnumerator BeginPlay()
+        private IEnumerator StartRampTurnLeft()
         {
             IBlocklyLogger blocklyLogger = BlocklyLogger.EnterScope(BlocklyLogger.Key("Display message. 0"));
             blocklyLogger.Log(BlocklyLogger.Key("Do. 0"));
-            StartCoroutine(OnUpdate());
+            StartCoroutine(RampTurnLeft());
 
             yield return null;
             

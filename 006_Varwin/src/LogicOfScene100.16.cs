@@ -12,21 +12,21 @@ namespace Varwin
         /// Coroutine that runs forever, one step per frame: rises by 0.1 while NAKLVPR is set and
         /// nakl_vl is below 1, falls by 0.1 while unset and above 0.
         /// </summary>
-        IEnumerator<object> NTAMACP()
+        IEnumerator<object> RampTiltRight()
         {
-            IBlocklyLogger vwLogger = BlocklyLogger.EnterScope("NTAMACP");
-            vwLogger.Log("POSPYGD");
+            IBlocklyLogger logger = BlocklyLogger.EnterScope("NTAMACP");
+            logger.Log("POSPYGD");
             while (true)
             {
-                vwLogger.Log("LOOPSTEP");
+                logger.Log("LOOPSTEP");
                 if (VCompare.NotEmpty((VCompare.NotEmpty(NAKLVPR.Value) && VCompare.NotEmpty(VCompare.Less(nakl_vl.Value, 1)))))
                 {
-                    vwLogger.Log("UFLKNJB");
+                    logger.Log("UFLKNJB");
                     nakl_vl.Value = VMath.Sum(nakl_vl.Value, 0.1f);
                 }
                 else if (VCompare.NotEmpty((VCompare.NotEmpty(!VCompare.NotEmpty(NAKLVPR.Value)) && VCompare.NotEmpty(VCompare.Greater(nakl_vl.Value, 0)))))
                 {
-                    vwLogger.Log("WNXVSUK");
+                    logger.Log("WNXVSUK");
                     nakl_vl.Value = VMath.Sum(nakl_vl.Value, -0.1f);
                 }
                 // Yielding null waits one frame, so each step happens once per frame.

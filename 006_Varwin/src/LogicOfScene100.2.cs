@@ -85,7 +85,7 @@ namespace Varwin
         /// Resets the counters to zero and ob to false, then swaps which objects are active. All of
         /// this runs synchronously, and only then does it yield once.
         /// </summary>
-        private IEnumerator bt()
+        private IEnumerator ResetControls()
         {
             var logger1 = BlocklyLogger.EnterScope("4s__S3P/%@.gU2{%a~/]");
             
@@ -124,31 +124,26 @@ namespace Varwin
             logger1.Log("qw=%LHZKVrw$qDxY^()(");
             Collection.Get(1).Activate();
             
-            BlocklyLogger.ExitScope(logger1); // Exit scope for 'bt' method
+            BlocklyLogger.ExitScope(logger1); // Exit scope for 'ResetControls' method
             yield return null;
         }
 
-        private IEnumerator bu()
+        private IEnumerator HoldCraftInButtonMode()
         {
             // Builds the iterator object by hand instead of using yield; it starts in state 0 and
-            // only gets its owner through ue, so ue must be set before the first MoveNext.
-            var stateMachine = new bb(0);
+            // only gets its owner through that field, so it must be set before the first MoveNext.
+            var stateMachine = new HoldCraftInButtonModeLoop(0);
             // The state machine reads scene fields through this back-reference, and a missing
-            // assignment leaves ue null when the body runs.
-            stateMachine.ue = this;
+            // assignment leaves owner null when the body runs.
+            stateMachine.owner = this;
             return stateMachine;
-        }
-
-        private IEnumerator bv()
-        {
-            return Func5(null);
         }
 
         /// <summary>
         /// Moves object 133 to the position of object 34, then rotates it to match that object's
         /// orientation.
         /// </summary>
-        private IEnumerator bw()
+        private IEnumerator PlaceObject133AtObject34()
         {
             var logger1 = BlocklyLogger.EnterScope("^ZKM1zH|GZ4h;5Er]a?i");
             logger1.Log("ybvE@Wjfc?#T($DH|$~e");
@@ -160,46 +155,11 @@ namespace Varwin
             yield return null;
         }
 
-        private IEnumerator bx()
-        {
-            return GameStartAsync();
-        }
-
-        private IEnumerator bz()
-        {
-            return ControlLoop();
-        }
-
-        private IEnumerator ca()
-        {
-            return LogFlightSpeedEveryFrame();
-        }
-
-        private IEnumerator cb()
-        {
-            return OnEveryTick();
-        }
-
-        private IEnumerator cc()
-        {
-            return LogicOfScene100_Start();
-        }
-
-        private IEnumerator cd()
-        {
-            return Update();
-        }
-
-        private IEnumerator ce()
-        {
-            return OnCustomEvent();
-        }
-
         /// <summary>
         /// Static, so it touches no scene state. The product of 1 and 8 is computed and then thrown
         /// away.
         /// </summary>
-        internal static IEnumerator cf()
+        internal static IEnumerator MultiplyOneByEight()
         {
             var logger1 = BlocklyLogger.EnterScope("HRI$i~G#vybKnbDa;oTX");
             logger1.Log("T.f?+|FC=%L@4Gpfw@Vr");
@@ -208,58 +168,28 @@ namespace Varwin
             yield return null;
         }
 
-        private IEnumerator cg()
+        private IEnumerator RollCraft()
         {
-            return Func4(null);
-        }
-
-        private IEnumerator ch()
-        {
-            var stateMachine = new bn(0);
-            stateMachine.vy = this;
+            var stateMachine = new RollCraftLoop(0);
+            stateMachine.owner = this;
             return stateMachine;
         }
 
-        private IEnumerator ci()
-        {
-            return Begin();
-        }
-
-        private IEnumerator cj()
-        {
-            return Test(null);
-        }
-
-        private IEnumerator ck()
-        {
-            return BeginPlay();
-        }
-
-        private IEnumerator cl()
-        {
-            return NTKLHLLEQSSGIWMBIXQH();
-        }
-
-        private IEnumerator cm()
-        {
-            return NTAMACP();
-        }
-
-        private sealed partial class bb : IEnumerator<object>, IDisposable, IEnumerator
+        private sealed partial class HoldCraftInButtonModeLoop : IEnumerator<object>, IDisposable, IEnumerator
         {
             /// <summary>
             /// Holds the iterator state passed to the constructor, which is 0 for a fresh instance.
             /// </summary>
-            private int uc;
-            private object ud;
-            public LogicOfScene100 ue;
+            private int state;
+            private object current;
+            public LogicOfScene100 owner;
             /// <summary>
             /// Logger scope kept across resumptions of the iterator.
             /// </summary>
-            private IBlocklyLogger uf;
+            private IBlocklyLogger logger;
 
             [DebuggerHidden]
-            public bb(int state) { uc = state; }
+            public HoldCraftInButtonModeLoop(int initialState) { state = initialState; }
 
             /// <summary>
             /// Empty, so disposing the enumerator releases nothing and leaves any open logger scope
@@ -271,52 +201,52 @@ namespace Varwin
             }
 
             /// <summary>
-            /// Button-mode counterpart of GameStartAsync: while tp is set, object 6 is held still
-            /// along an axis whenever neither control of that axis is held.
+            /// Button-mode counterpart of HoldCraftInJoystickMode: while tp is set, object 6 is held
+            /// still along an axis whenever neither control of that axis is held.
             /// </summary>
             bool IEnumerator.MoveNext()
             {
-                int state = uc;
-                LogicOfScene100 logic = ue;
-                switch (state) {
+                int currentState = state;
+                LogicOfScene100 logic = owner;
+                switch (currentState) {
                     default:
                     return false;
                     case 0:
-                    uc = -1;
-                    uf = Varwin.BlocklyLogger.EnterScope("`36x7-bzGzAAtPlOXas=");
-                    uf.Log("_ca$o*n!Aoge~Z3!~ZoS");
+                    state = -1;
+                    logger = Varwin.BlocklyLogger.EnterScope("`36x7-bzGzAAtPlOXas=");
+                    logger.Log("_ca$o*n!Aoge~Z3!~ZoS");
                     break;
                     case 1:
-                    uc = -1;
+                    state = -1;
                     break;
                     case 2:
-                    uc = -1;
-                    uf = null;
+                    state = -1;
+                    logger = null;
                     return false;
                 }
-                uf.Log("tHs1v%t@!_]}%D^xl-z)");
+                logger.Log("tHs1v%t@!_]}%D^xl-z)");
                 if (VCompare.NotEmpty(logic.tp.Value)) {
-                    uf.Log("u.7r#S_Z^V397^)P;E$]");
+                    logger.Log("u.7r#S_Z^V397^)P;E$]");
                     if (VCompare.NotEmpty(VCompare.NotEmpty(!VCompare.NotEmpty(logic.FORW.Value)) && VCompare.NotEmpty(!VCompare.NotEmpty(logic.back.Value)))) {
-                        uf.Log("^19Mu)`xHCV9sc58-Ctz");
+                        logger.Log("^19Mu)`xHCV9sc58-Ctz");
                         logic.Collection.Get(6).Stop_x = true;
                     }
                     else {
-                        uf.Log("Vo,+Ibf;5P%qt$LWC%zr");
+                        logger.Log("Vo,+Ibf;5P%qt$LWC%zr");
                         logic.Collection.Get(6).Stop_x = false;
                     }
-                    uf.Log("`BHeT_[;_WpT=x|kF}|7");
+                    logger.Log("`BHeT_[;_WpT=x|kF}|7");
                     if (VCompare.NotEmpty(VCompare.NotEmpty(!VCompare.NotEmpty(logic.NAKLVL.Value)) && VCompare.NotEmpty(!VCompare.NotEmpty(logic.NAKLVPR.Value)))) {
-                        uf.Log("kYUwj|~T`7]jvY*!!`Gs");
+                        logger.Log("kYUwj|~T`7]jvY*!!`Gs");
                         logic.Collection.Get(6).Stop_z = true;
                     }
                     else {
-                        uf.Log("sNo.FuyBL%{V*uEmUzsN");
+                        logger.Log("sNo.FuyBL%{V*uEmUzsN");
                         logic.Collection.Get(6).Stop_z = false;
                     }
                 }
-                ud = null;
-                uc = 1;
+                current = null;
+                state = 1;
                 return true;
             }
 
@@ -325,7 +255,7 @@ namespace Varwin
                 [DebuggerHidden]
                 get
                 {
-                    return ud;
+                    return current;
                 }
             }
 
@@ -340,7 +270,7 @@ namespace Varwin
                 [DebuggerHidden]
                 get
                 {
-                    return ud;
+                    return current;
                 }
             }
         }

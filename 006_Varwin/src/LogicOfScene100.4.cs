@@ -11,7 +11,7 @@ namespace Varwin
         /// Runs as a coroutine that never ends; each pass yields once, so the checks repeat every
         /// frame for the life of the scene.
         /// </summary>
-        private IEnumerator GameStartAsync()
+        private IEnumerator HoldCraftInJoystickMode()
         {
             var logScope = BlocklyLogger.EnterScope("7ao0C#*p)=K#dE%mNNdj");
             logScope.Log("1wa7;W/o!fY9u0Q+a=!2");

@@ -17,21 +17,21 @@ namespace Varwin
         /// Runs as a coroutine with no exit: each pass yields once, so the value moves by at most
         /// one tenth per frame, and a full swing between zero and one takes about ten frames.
         /// </summary>
-        private IEnumerator OnEveryTick()
+        private IEnumerator RampLiftUp()
         {
-            var _ = BlocklyLogger.EnterScope("*3$_o5^GWqL(dpteSG11");
-            _.Log("ulQyt~jl4p:G!hQ]9s*z");
+            var logger = BlocklyLogger.EnterScope("*3$_o5^GWqL(dpteSG11");
+            logger.Log("ulQyt~jl4p:G!hQ]9s*z");
             while (true)
             {
-                _.Log("Ezf-44J1EbNUXA96y+1k");
+                logger.Log("Ezf-44J1EbNUXA96y+1k");
                 if (VCompare.NotEmpty(VCompare.NotEmpty(UPP.Value) && VCompare.NotEmpty(VCompare.Less(up.Value, 1))))
                 {
-                    _.Log("uM6@DZQjOxWZ2te66vgl");
+                    logger.Log("uM6@DZQjOxWZ2te66vgl");
                     up.Value = VMath.Sum(up.Value, 0.1f);
                 }
                 else if (VCompare.NotEmpty(VCompare.NotEmpty(!VCompare.NotEmpty(UPP.Value)) && VCompare.NotEmpty(VCompare.Greater(up.Value, 0))))
                 {
-                    _.Log("x2mgg`w3ynK{osDcGBou");
+                    logger.Log("x2mgg`w3ynK{osDcGBou");
                     // Checks are strict, so float drift can leave the value just past zero or one
                     // after ten steps.
                     up.Value = VMath.Sum(up.Value, -0.1f);

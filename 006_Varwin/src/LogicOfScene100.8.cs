@@ -21,7 +21,7 @@ namespace Varwin
         /// Coroutine that runs once per frame forever; each pass applies the current tilt before
         /// adjusting it, so a change takes effect on the next frame.
         /// </summary>
-        private IEnumerator LogicOfScene100_Start()
+        private IEnumerator PitchCraft()
         {
             using (var scope = BlocklyLogger.EnterScope("0b+:Qcb.no83k()?}8X("))
             {

@@ -15,7 +15,7 @@ namespace Varwin
         /// per frame. Because the check comes before the step, the level can end slightly past
         /// minus one or zero rather than exactly on it.
         /// </summary>
-        private IEnumerator Update()
+        private IEnumerator RampLiftDown()
         {
             var logger = BlocklyLogger.EnterScope("qo=45tz;|Xnx%*.F(C/$");
             logger.Log("+niW7tInauQxSqqVqJVi");
