@@ -1,4 +1,5 @@
-// Scene 219, the building tour, run through the example's host: floor and room buttons, and what lk, ll, lm do from the start.
+// Scene 219, the building tour, run through the example's host: floor and room buttons, and what
+// StopSoundsAtStart, SpinImagesEverySixSeconds and HideTutorialAndPreloadPanoramas do from the start.
 using System.IO;
 using System.Linq;
 using Example;

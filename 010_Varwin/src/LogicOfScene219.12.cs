@@ -115,7 +115,7 @@ namespace Varwin
         #endregion
         #region Обработчик события 'D&YECcVc@xTjhg.A:k=P'
         /// <summary>
-        /// The existing comment names LT17_1, but the code activates object 407, not 398.
+        /// This handler activates 407 and teleports to 406.
         /// </summary>
         private System.Collections.IEnumerator OnObjectUsedHandler97(dynamic hand, Wrapper sender)
         {
@@ -153,7 +153,7 @@ namespace Varwin
         #endregion
         #region Обработчик события '^J/|$0;0#W:V;9*:90J_'
         /// <summary>
-        /// The existing comment names LT17_3, but the code activates object 410, not 404.
+        /// This handler activates 410 and teleports to 409.
         /// </summary>
         private System.Collections.IEnumerator OnObjectUsedHandler99(dynamic hand, Wrapper sender)
         {
@@ -210,7 +210,7 @@ namespace Varwin
         #endregion
         #region Обработчик события '8CvH9dmF;+oJCEm_U%H-'
         /// <summary>
-        /// The existing comment names LT17_2, but the code activates object 419, not 401.
+        /// This handler activates 419 and teleports to 418.
         /// </summary>
         private System.Collections.IEnumerator OnObjectUsedHandler102(dynamic hand, Wrapper sender)
         {
@@ -234,13 +234,13 @@ namespace Varwin
         /// </summary>
         private System.Collections.IEnumerator OnObjectUsedHandler103(dynamic hand, Wrapper sender)
         {
-            var logger00108 = BlocklyLogger.EnterScope("=UjDtf@_#pP%x0gUBN;V");
-            logger00108.Log("%%%6pKAP65Pfsd*z;f[d");
+            var logger = BlocklyLogger.EnterScope("=UjDtf@_#pP%x0gUBN;V");
+            logger.Log("%%%6pKAP65Pfsd*z;f[d");
             Collection.Get(2).TeleportToObject(Collection.Get(73));
-            logger00108.Log("3]XJ~rf4:$WBoMxG^D84");
+            logger.Log("3]XJ~rf4:$WBoMxG^D84");
             //Загрузить Коммутатор 11.2.Коммутатор 11.2 (Weled)
             Collection.Get(10).Load();
-            BlocklyLogger.ExitScope(logger00108);
+            BlocklyLogger.ExitScope(logger);
             // The switch-panel handlers do no waiting. yield break only makes the method a valid
             // iterator, so it ends on its first step.
             yield break;
@@ -253,14 +253,14 @@ namespace Varwin
         /// </summary>
         private System.Collections.IEnumerator OnObjectUsedHandler104(dynamic hand, Wrapper sender)
         {
-            var logger00109 = BlocklyLogger.EnterScope("Lz%g:_vS/67ELPMwX[YX");
-            logger00109.Log("!qDV*#v3S8~4kU|GPB[s");
+            var logger = BlocklyLogger.EnterScope("Lz%g:_vS/67ELPMwX[YX");
+            logger.Log("!qDV*#v3S8~4kU|GPB[s");
             //Вызвать функцию Щелчок по переключателю Набор Переместиться на Щелчок_по_переключателю _1
             Collection.Get(2).TeleportToObject(Collection.Get(97));
-            logger00109.Log("*/OdP^qj~M7hNv(IlAAI");
+            logger.Log("*/OdP^qj~M7hNv(IlAAI");
             //Загрузить Коммутатор.Коммутатор (Weled)
             Collection.Get(45).Load();
-            BlocklyLogger.ExitScope(logger00109);
+            BlocklyLogger.ExitScope(logger);
             yield break;
         }
         #endregion
@@ -270,14 +270,14 @@ namespace Varwin
         /// </summary>
         private System.Collections.IEnumerator OnObjectUsedHandler105(dynamic hand, Wrapper sender)
         {
-            var logger00110 = BlocklyLogger.EnterScope("n0?)+?7gye-mzB@DQJu{");
-            logger00110.Log("tB#]:jHg#bXh7c2PCH^i");
+            var logger = BlocklyLogger.EnterScope("n0?)+?7gye-mzB@DQJu{");
+            logger.Log("tB#]:jHg#bXh7c2PCH^i");
             //Вызвать функцию Щелчок по переключателю Набор Переместиться на Щелчок_по_переключателю _3
             Collection.Get(2).TeleportToObject(Collection.Get(651));
-            logger00110.Log("hovflI2Z:ftybPVOBV7$");
+            logger.Log("hovflI2Z:ftybPVOBV7$");
             //Загрузить Коммутатор 2.Коммутатор 2 (Weled)
             Collection.Get(8).Load();
-            BlocklyLogger.ExitScope(logger00110);
+            BlocklyLogger.ExitScope(logger);
             yield break;
         }
         #endregion
@@ -287,14 +287,14 @@ namespace Varwin
         /// </summary>
         private System.Collections.IEnumerator OnObjectUsedHandler106(dynamic hand, Wrapper sender)
         {
-            var logger00111 = BlocklyLogger.EnterScope("a?#})szno4C0cTLIF9,p");
-            logger00111.Log("XxA}~yd3h$/zAP?Fw|2p");
+            var logger = BlocklyLogger.EnterScope("a?#})szno4C0cTLIF9,p");
+            logger.Log("XxA}~yd3h$/zAP?Fw|2p");
             //Вызвать функцию Щелчок по переключателю Набор Переместиться на Щелчок_по_переключателю _6
             Collection.Get(2).TeleportToObject(Collection.Get(99));
-            logger00111.Log("VpJ,vC0GoK09?0p3B6{`");
+            logger.Log("VpJ,vC0GoK09?0p3B6{`");
             //Загрузить Коммутатор 4 КОПИЯ.Коммутатор 4 КОПИЯ (Weled)
             Collection.Get(47).Load();
-            BlocklyLogger.ExitScope(logger00111);
+            BlocklyLogger.ExitScope(logger);
             yield break;
         }
         #endregion

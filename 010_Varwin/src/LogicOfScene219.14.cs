@@ -28,10 +28,10 @@ namespace Varwin
         {
             // The scope opened here is closed only at the end of the method; if TeleportToObject
             // or Load throws, ExitScope is skipped and the scope stays open.
-            IBlocklyLogger logger219133 = BlocklyLogger.EnterScope("59-f1f42586825fa");
+            IBlocklyLogger logger = BlocklyLogger.EnterScope("59-f1f42586825fa");
             // Log calls sit before each step, so the log shows which step was reached if a later
             // call fails.
-            logger219133.Log("59-6850fcb048a53");
+            logger.Log("59-6850fcb048a53");
             #region generated code # 133
             {
                 Collection.Get(2).TeleportToObject(Collection.Get(73));
@@ -39,12 +39,12 @@ namespace Varwin
 
             // The load comes after the teleport, so object 2 is already at object 73 when object
             // 10 loads.
-            logger219133.Log("59-1ab5daacced585");
+            logger.Log("59-1ab5daacced585");
             {
                 Collection.Get(10).Load();
             }
             #endregion
-            BlocklyLogger.ExitScope(logger219133);
+            BlocklyLogger.ExitScope(logger);
             yield break;
         }
 
@@ -53,19 +53,19 @@ namespace Varwin
         /// </summary>
         private System.Collections.IEnumerator OnObjectUsedHandler134(object hand, Wrapper sender)
         {
-            IBlocklyLogger logger219134 = BlocklyLogger.EnterScope("59-1f431f8cd44c2");
-            logger219134.Log("59-66716d0249e0e");
+            IBlocklyLogger logger = BlocklyLogger.EnterScope("59-1f431f8cd44c2");
+            logger.Log("59-66716d0249e0e");
             #region generated code # 134
             {
                 Collection.Get(2).TeleportToObject(Collection.Get(93));
             }
 
-            logger219134.Log("59-3aa2e5fbc3cd70");
+            logger.Log("59-3aa2e5fbc3cd70");
             {
                 Collection.Get(41).Load();
             }
             #endregion
-            BlocklyLogger.ExitScope(logger219134);
+            BlocklyLogger.ExitScope(logger);
             yield break;
         }
 
@@ -74,19 +74,19 @@ namespace Varwin
         /// </summary>
         private System.Collections.IEnumerator OnObjectUsedHandler135(object hand, Wrapper sender)
         {
-            IBlocklyLogger logger219135 = BlocklyLogger.EnterScope("59-bb16ff54fdd3fd");
-            logger219135.Log("59-7d82e78924fa59");
+            IBlocklyLogger logger = BlocklyLogger.EnterScope("59-bb16ff54fdd3fd");
+            logger.Log("59-7d82e78924fa59");
             #region generated code # 135
             {
                 Collection.Get(2).TeleportToObject(Collection.Get(89));
             }
 
-            logger219135.Log("59-1e7ac9290757ea");
+            logger.Log("59-1e7ac9290757ea");
             {
                 Collection.Get(39).Load();
             }
             #endregion
-            BlocklyLogger.ExitScope(logger219135);
+            BlocklyLogger.ExitScope(logger);
             yield break;
         }
 
@@ -95,19 +95,19 @@ namespace Varwin
         /// </summary>
         private System.Collections.IEnumerator OnObjectUsedHandler136(object hand, Wrapper sender)
         {
-            IBlocklyLogger logger219136 = BlocklyLogger.EnterScope("59-77ac27c15f51ce");
-            logger219136.Log("59-3d9f6f73cb44a6");
+            IBlocklyLogger logger = BlocklyLogger.EnterScope("59-77ac27c15f51ce");
+            logger.Log("59-3d9f6f73cb44a6");
             #region generated code # 136
             {
                 Collection.Get(2).TeleportToObject(Collection.Get(103));
             }
 
-            logger219136.Log("59-3bf33820021142");
+            logger.Log("59-3bf33820021142");
             {
                 Collection.Get(51).Load();
             }
             #endregion
-            BlocklyLogger.ExitScope(logger219136);
+            BlocklyLogger.ExitScope(logger);
             yield break;
         }
 
@@ -117,19 +117,19 @@ namespace Varwin
         /// </summary>
         private System.Collections.IEnumerator OnObjectUsedHandler137(object hand, Wrapper sender)
         {
-            IBlocklyLogger logger219137 = BlocklyLogger.EnterScope("59-f673e4ad6ed46");
-            logger219137.Log("59-5dd8f69f8e2047");
+            IBlocklyLogger logger = BlocklyLogger.EnterScope("59-f673e4ad6ed46");
+            logger.Log("59-5dd8f69f8e2047");
             #region generated code # 137
             {
                 Collection.Get(2).TeleportToObject(Collection.Get(97));
             }
 
-            logger219137.Log("59-16518de02993ce");
+            logger.Log("59-16518de02993ce");
             {
                 Collection.Get(45).Load();
             }
             #endregion
-            BlocklyLogger.ExitScope(logger219137);
+            BlocklyLogger.ExitScope(logger);
             yield break;
         }
 
@@ -138,19 +138,19 @@ namespace Varwin
         /// </summary>
         private System.Collections.IEnumerator OnObjectUsedHandler138(object hand, Wrapper sender)
         {
-            IBlocklyLogger logger219138 = BlocklyLogger.EnterScope("59-62e484427090c9");
-            logger219138.Log("59-2d11533e52675c");
+            IBlocklyLogger logger = BlocklyLogger.EnterScope("59-62e484427090c9");
+            logger.Log("59-2d11533e52675c");
             #region generated code # 138
             {
                 Collection.Get(2).TeleportToObject(Collection.Get(97));
             }
 
-            logger219138.Log("59-6b3190bcc4f804");
+            logger.Log("59-6b3190bcc4f804");
             {
                 Collection.Get(45).Load();
             }
             #endregion
-            BlocklyLogger.ExitScope(logger219138);
+            BlocklyLogger.ExitScope(logger);
             yield break;
         }
 
@@ -159,19 +159,19 @@ namespace Varwin
         /// </summary>
         private System.Collections.IEnumerator OnObjectUsedHandler139(object hand, Wrapper sender)
         {
-            IBlocklyLogger logger219139 = BlocklyLogger.EnterScope("59-ee0a1f0e0b4c3c");
-            logger219139.Log("59-320fec2dd559ed");
+            IBlocklyLogger logger = BlocklyLogger.EnterScope("59-ee0a1f0e0b4c3c");
+            logger.Log("59-320fec2dd559ed");
             #region generated code # 139
             {
                 Collection.Get(2).TeleportToObject(Collection.Get(95));
             }
 
-            logger219139.Log("59-2dda593dfb3c38");
+            logger.Log("59-2dda593dfb3c38");
             {
                 Collection.Get(43).Load();
             }
             #endregion
-            BlocklyLogger.ExitScope(logger219139);
+            BlocklyLogger.ExitScope(logger);
             yield break;
         }
 
@@ -180,19 +180,19 @@ namespace Varwin
         /// </summary>
         private System.Collections.IEnumerator OnObjectUsedHandler140(object hand, Wrapper sender)
         {
-            IBlocklyLogger logger219140 = BlocklyLogger.EnterScope("59-b7e07307ccd541");
-            logger219140.Log("59-63f520ccdfc317");
+            IBlocklyLogger logger = BlocklyLogger.EnterScope("59-b7e07307ccd541");
+            logger.Log("59-63f520ccdfc317");
             #region generated code # 140
             {
                 Collection.Get(2).TeleportToObject(Collection.Get(231));
             }
 
-            logger219140.Log("59-42937fe6a79d5d");
+            logger.Log("59-42937fe6a79d5d");
             {
                 Collection.Get(230).Load();
             }
             #endregion
-            BlocklyLogger.ExitScope(logger219140);
+            BlocklyLogger.ExitScope(logger);
             yield break;
         }
 
@@ -201,19 +201,19 @@ namespace Varwin
         /// </summary>
         private System.Collections.IEnumerator OnObjectUsedHandler141(object hand, Wrapper sender)
         {
-            IBlocklyLogger logger219141 = BlocklyLogger.EnterScope("59-1adf45e9d55a95");
-            logger219141.Log("59-7b28162f69bb25");
+            IBlocklyLogger logger = BlocklyLogger.EnterScope("59-1adf45e9d55a95");
+            logger.Log("59-7b28162f69bb25");
             #region generated code # 141
             {
                 Collection.Get(2).TeleportToObject(Collection.Get(95));
             }
 
-            logger219141.Log("59-17a8d20a579968");
+            logger.Log("59-17a8d20a579968");
             {
                 Collection.Get(43).Load();
             }
             #endregion
-            BlocklyLogger.ExitScope(logger219141);
+            BlocklyLogger.ExitScope(logger);
             yield break;
         }
 
@@ -222,19 +222,19 @@ namespace Varwin
         /// </summary>
         private System.Collections.IEnumerator OnObjectUsedHandler142(object hand, Wrapper sender)
         {
-            IBlocklyLogger logger219142 = BlocklyLogger.EnterScope("59-5eee97d7c2eb88");
-            logger219142.Log("59-323afa60931aec");
+            IBlocklyLogger logger = BlocklyLogger.EnterScope("59-5eee97d7c2eb88");
+            logger.Log("59-323afa60931aec");
             #region generated code # 142
             {
                 Collection.Get(2).TeleportToObject(Collection.Get(93));
             }
 
-            logger219142.Log("59-1d457f13108ffc");
+            logger.Log("59-1d457f13108ffc");
             {
                 Collection.Get(41).Load();
             }
             #endregion
-            BlocklyLogger.ExitScope(logger219142);
+            BlocklyLogger.ExitScope(logger);
             yield break;
         }
 
@@ -243,19 +243,19 @@ namespace Varwin
         /// </summary>
         private System.Collections.IEnumerator OnObjectUsedHandler143(object hand, Wrapper sender)
         {
-            IBlocklyLogger logger219143 = BlocklyLogger.EnterScope("59-68566a8abdb8f4");
-            logger219143.Log("59-6de324bcdd0c18");
+            IBlocklyLogger logger = BlocklyLogger.EnterScope("59-68566a8abdb8f4");
+            logger.Log("59-6de324bcdd0c18");
             #region generated code # 143
             {
                 Collection.Get(2).TeleportToObject(Collection.Get(95));
             }
 
-            logger219143.Log("59-1385b7d46da183");
+            logger.Log("59-1385b7d46da183");
             {
                 Collection.Get(43).Load();
             }
             #endregion
-            BlocklyLogger.ExitScope(logger219143);
+            BlocklyLogger.ExitScope(logger);
             yield break;
         }
     }

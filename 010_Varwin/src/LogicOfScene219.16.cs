@@ -100,9 +100,9 @@ namespace Varwin
             this.primeri.ValueChanged += new LogicVariable.ValueChangedHandler(this.OnValueChanged__primeri);
             this.v_2e_pan.ValueChanged += new LogicVariable.ValueChangedHandler(this.OnValueChanged__v_2e_pan);
             // These three coroutines are started without waiting, so they run side by side.
-            this.StartCoroutine(this.lk());
-            this.StartCoroutine(this.ll());
-            this.StartCoroutine(this.lm());
+            this.StartCoroutine(this.StopSoundsAtStart());
+            this.StartCoroutine(this.SpinImagesEverySixSeconds());
+            this.StartCoroutine(this.HideTutorialAndPreloadPanoramas());
         }
     }
 }

@@ -12,7 +12,7 @@ namespace Varwin
 {
     public partial class LogicOfScene219 : SceneLogic
     {
-        private coroutine lk()
+        private coroutine StopSoundsAtStart()
         {
             IBlocklyLogger logger = BlocklyLogger.EnterScope("bgibFo|P{mca1F4|tI6+");
             logger.Log("bZXDrFe3gt?cTO+%jK^Y");
@@ -22,7 +22,7 @@ namespace Varwin
             BlocklyLogger.ExitScope(logger);
             yield return null;
         }
-        private coroutine ll()
+        private coroutine SpinImagesEverySixSeconds()
         {
             IBlocklyLogger logger = BlocklyLogger.EnterScope("4@zrPN.?`m.e.D;^yxux");
             logger.Log("n$C5_ZVyjhTxSM-.+Q?V");
@@ -35,19 +35,19 @@ namespace Varwin
                 // while the scene is paused.
                 yield return new WaitForSecondsRealtime(DynamicCast.ConvertToFloat(6));
                 logger.Log("7aCGqK]owtAOSXcu`MT$");
-                foreach (var var_0_f in Collection.Get("Varwin.Types.VarwinImage_a04929dca29d4babbbd1fb979d93af47.VarwinImageWrapper"))
+                foreach (var image in Collection.Get("Varwin.Types.VarwinImage_a04929dca29d4babbbd1fb979d93af47.VarwinImageWrapper"))
                 {
                     logger.Log("rfYi(uBWGGVCEQ{slLmq");
                     // The call is started and not awaited, so every image spins at once. A 360°
                     // turn at 720 per second takes half a second, well inside the 6-second wait.
-                    StartCoroutine(var_0_f.GetBehaviour<RotateBehaviour>().RotateAroundAxisByAngleWithSpeed(RotateBehaviour.Axis.Z, 360, 720));
+                    StartCoroutine(image.GetBehaviour<RotateBehaviour>().RotateAroundAxisByAngleWithSpeed(RotateBehaviour.Axis.Z, 360, 720));
                 }
                 // Without this yield, an empty image collection would not stop the loop from
                 // spinning, though the 6-second wait already yields each pass.
                 yield return null;
             }
         }
-        private coroutine lm()
+        private coroutine HideTutorialAndPreloadPanoramas()
         {
             IBlocklyLogger logger = BlocklyLogger.EnterScope("`k#smea,%k?,g*#h1i?h");
             logger.Log("(SvAN=WJ1~LWczRm7|1r");
@@ -82,10 +82,10 @@ namespace Varwin
             logger.Log("ZYpIMvTT~XAV+k08ZDnN");
             Collection.Get(633).Deactivate();
             logger.Log("+GM~o:A4~|;L:=R+dLWw");
-            foreach (var var_0_pan_f in v_1e_pan.Value)
+            foreach (var panorama in v_1e_pan.Value)
             {
                 logger.Log("Ge5$M*}?6{SvU?+J`P^*");
-                var_0_pan_f.Load();
+                panorama.Load();
                 logger.Log("8c:Ic|!ut):IX*DoCnD|");
                 // The 0.3-second realtime pause loads panel items one at a time. Five items take
                 // 1.5 seconds.
@@ -93,10 +93,10 @@ namespace Varwin
             }
             logger.Log("%bv2c$e.T_QX]X9S!T:o");
             // The second panel starts only after every item of the first has loaded.
-            foreach (var var_0_pan_f in v_2e_pan.Value)
+            foreach (var panorama in v_2e_pan.Value)
             {
                 logger.Log("HXrW?zzSgJh2^f|TlDXg");
-                var_0_pan_f.Load();
+                panorama.Load();
                 logger.Log("u]NlT|j8x6M+uwiQiCr3");
                 yield return new WaitForSecondsRealtime(DynamicCast.ConvertToFloat(0.3f));
             }

@@ -128,17 +128,17 @@ namespace Varwin
 			{
 				__localLogger.Log("m}hJ)iIJ:YC_1*V:[|2s");
 
-				foreach (dynamic __object in Collection.Get("Varwin.Types.VarwinAudio_5224d1b14af24efa86f01b8fcc1065c3.VarwinAudioWrapper"))
+				foreach (dynamic audio in Collection.Get("Varwin.Types.VarwinAudio_5224d1b14af24efa86f01b8fcc1065c3.VarwinAudioWrapper"))
 				{
 					__localLogger.Log("TJ8~+1Be^/gNFMn;he2_");
 
 					// Only wrappers that equal a group member are activated; wrappers outside the
 					// group are left as they are.
-					if (global::Varwin.VCompare.NotEmpty(global::Varwin.VCompare.Equals(item, __object)))
+					if (global::Varwin.VCompare.NotEmpty(global::Varwin.VCompare.Equals(item, audio)))
 					{
 						__localLogger.Log("6)20[QB^?KkF5/TDX,Ad");
 
-						__object.Activate();
+						audio.Activate();
 					}
 				}
 			}

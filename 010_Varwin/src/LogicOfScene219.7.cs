@@ -57,12 +57,12 @@ namespace Varwin
             Collection.Get(629).Activate();
                                 logger.Log("rn-.bjKNlu)LSY#7)}JA");
             // Each button keeps its own Y and takes X and Z from the saved selector position.
-            foreach (var i in primeri.Value)
+            foreach (var button in primeri.Value)
             {
                                 logger.Log("fAN,t0SdkD,OJ/XGG1U|");
-                var positionY = i.GetBehaviour<Varwin.Core.Behaviours.ConstructorLib.MotionBehaviour>().PositionY;
+                var positionY = button.GetBehaviour<Varwin.Core.Behaviours.ConstructorLib.MotionBehaviour>().PositionY;
                                 logger.Log("2W2{-gczVb+XJDM:{/@:");
-                i.GetBehaviour<Varwin.Core.Behaviours.ConstructorLib.MotionBehaviour>().SetPosition((DynamicCast.ConvertToVector3(kuda_kh.Value, positionY, kuda_z.Value)));
+                button.GetBehaviour<Varwin.Core.Behaviours.ConstructorLib.MotionBehaviour>().SetPosition((DynamicCast.ConvertToVector3(kuda_kh.Value, positionY, kuda_z.Value)));
             }
                                 logger.Log("u=wB?|nn-i8a[9/{0S;|");
             // These coroutines are started without yield, so all four moves and scales run at the
