@@ -250,7 +250,7 @@ namespace Varwin {
     }
 
     protected override void Setup() {
-      StartCoroutine(_Setup());
+      StartCoroutine(PlayIntro());
     }
 
     /// <summary>
@@ -290,7 +290,7 @@ namespace Varwin {
     /// Plays 307 and waits for it to finish before leaving the logging scope; 307 is hidden again
     /// in OnObjectUsedHandler1.
     /// </summary>
-    private IEnumerator _Setup() {
+    private IEnumerator PlayIntro() {
       IBlocklyLogger logger = BlocklyLogger.EnterScope("W|p;MPLObhRgbW~c9.9A");
       logger.Log("f[_m]oY7UlA.q/XftUiT");
       logger.Log("BO-=eV5;%T%dz1lkdx-?");

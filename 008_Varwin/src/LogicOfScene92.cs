@@ -83,7 +83,7 @@ Scene.Load(@"e700b668-3d0b-425d-925a-3e1af32c7620");
             // Запускаем корутины
             var runningCoroutinesCounter = 0;
             runningCoroutinesCounter++;
-            StartCoroutine(CoroutineHandler());
+            StartCoroutine(prepareLogics());
 
             // PrepareScene does not finish until the counter drops back to zero, so the scene is
             // not reported ready before all four videos have had LoadVideo called on them.
@@ -95,7 +95,7 @@ Scene.Load(@"e700b668-3d0b-425d-925a-3e1af32c7620");
             // ends.
             yield return true;
 
-            IEnumerator CoroutineHandler()
+            IEnumerator prepareLogics()
             {
                 IBlocklyLogger __logger = BlocklyLogger.EnterScope("X#}S?zmNeq{bl{RoG1/|");
                 __logger.Log("cZJG$d+H~YIk~k(^lohq");

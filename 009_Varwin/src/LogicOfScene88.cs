@@ -102,7 +102,7 @@ namespace Varwin
             int runningCoroutinesCounter = 0;
             // Local coroutine with a counter so that PrepareScene waits until the reset has
             // finished before reporting ready.
-            IEnumerator WorkaroundYield()
+            IEnumerator prepareLogics()
             {
                 IBlocklyLogger __block = BlocklyLogger.EnterScope("|.h#i2WRYhV1.ZtQdLdW");
                 __block.Log(",`GSsT+ga`}uZD6|v9EF");
@@ -127,7 +127,7 @@ namespace Varwin
                 yield return null;
             }
             runningCoroutinesCounter++;
-            StartCoroutine(WorkaroundYield());
+            StartCoroutine(prepareLogics());
             // Waits frame by frame until every started coroutine has decremented the counter.
             while(runningCoroutinesCounter > 0)
                 yield return null;
@@ -147,7 +147,7 @@ namespace Varwin
             // Subscribes before the polling loop starts; the handler only yields and changes
             // nothing.
             VAPI.ValueChanged += OnValueChanged__VAPI;
-            StartCoroutine(_start());
+            StartCoroutine(PraiseAtThreePoints());
         }
         protected override void Events()
         {
@@ -168,7 +168,7 @@ namespace Varwin
         }
 
 
-        private IEnumerator _start()
+        private IEnumerator PraiseAtThreePoints()
         {
             IBlocklyLogger __block = BlocklyLogger.EnterScope("2cE2?UDZ+G_=Jg#:2tFH");
             __block.Log("q9Lyr#tPdOuFb556@[@D");
