@@ -73,7 +73,7 @@ namespace Tests
         }
 
         [Fact]
-        public void SetupStartsEveryJoinedCoroutine()
+        public void SetupStartsEveryCoroutine()
         {
             Start("frames 1");
             var keys = new[]
