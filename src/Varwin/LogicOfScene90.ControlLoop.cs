@@ -14,8 +14,8 @@ namespace Varwin
             scope.Log("j+o[qiJ7QfL!DM`5ixr(");
             while (true)
             {
-                // Lift speed is scaled before the offset, so up at 0 gives 9, the speed SetStopXFromForwardBack
-                // holds, and up at -1 gives 1.
+                // Lift speed is scaled before the offset, so up at 0 gives 9, the speed
+                // SetStopXFromForwardBack holds, and up at -1 gives 1.
                 scope.Log("498l=T$mFc3Nz#lm{C%~");
                 Collection.Get(258).Speed_to_up = VMath.Sum(VMath.Multiply(up.Value, 8), 9);
                 scope.Log("k9$OnK90#@M5jrXPSx}w");
